@@ -1,0 +1,471 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Threading;
+
+namespace CalnoRix {
+	public partial class SmartGPIO : System.ComponentModel.Component {
+		/// <summary>
+		/// Reads the port before the thread starts so the first poll compares against the current
+		/// value and does not report a change that did not happen.
+		/// </summary>
+		public void PortCWatchStart() {
+			if( !deviceStatus ) {
+				portCWatchThread = new Thread( new ThreadStart( PollPortC ));
+				portCData = GetPortCData();
+				// Starting is allowed only while deviceStatus is false, the opposite of the
+				// direction writers, which act only while it is true.
+				portCWatchThread.Start();
+			}
+		}
+		public void PortDWatchStart() {
+			if( !deviceStatus ) {
+				portDWatchThread = new Thread( new ThreadStart( PollPortD ));
+				portDData = GetPortDData();
+				portDWatchThread.Start();
+			}
+		}
+		public void PortEWatchStart() {
+			if( !deviceStatus ) {
+				portEWatchThread = new Thread( new ThreadStart( PollPortE ));
+				portEData = GetPortEData();
+				portEWatchThread.Start();
+			}
+		}
+		public void PortFWatchStart() {
+			if( !deviceStatus ) {
+				portFWatchThread = new Thread( new ThreadStart( PollPortF ));
+				portFData = GetPortFData();
+				portFWatchThread.Start();
+			}
+		}
+		public void PortGWatchStart() {
+			if( !deviceStatus ) {
+				portGWatchThread = new Thread( new ThreadStart( PollPortG ));
+				portGData = GetPortGData();
+				portGWatchThread.Start();
+			}
+		}
+		public void PortHWatchStart() {
+			if( !deviceStatus ) {
+				portHWatchThread = new Thread( new ThreadStart( PollPortH ));
+				portHData = GetPortHData();
+				portHWatchThread.Start();
+			}
+		}
+		/// <summary>
+		/// Each Stop method waits on the event that its own poll thread sets: A disposeEvent, B
+		/// portAAckSignal, C portBReadySignal, D portBAckSignal, E portCReadySignal, F
+		/// portCAckSignal, G portGStoppedEvent, H portDAckSignal.
+		/// </summary>
+		public void PortAWatchStop() {
+			if( !deviceStatus && null != portAWatchThread ) {
+				// Despite its name, a true value here asks the poll loop to end; the loop runs
+				// only while the flag is false.
+				portAWatching = true;
+				try {
+					// Join has no timeout, so this call blocks until the poll thread leaves its
+					// loop. If the thread is stuck in a UI Invoke and this runs on the UI thread,
+					// neither side can continue.
+					portAWatchThread.Join();
+					// The poll thread sets this event only on its exception paths. After a normal
+					// loop exit the wait runs the full 5000 ms, returns false, and the flag stays
+					// true.
+					if( disposeEvent.WaitOne(5000, true) )
+					{
+						portAWatching = false;
+					}
+			 	} catch( Exception e ) {
+					// Clears the flag on any failure so a later start is not stopped at once.
+					portAWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortBWatchStop() {
+			if( !deviceStatus && null != portBWatchThread ) {
+				portBWatching = true;
+				try {
+					portBWatchThread.Join();
+					if( portAAckSignal.WaitOne(5000, true) )
+					{
+						portBWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portBWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortCWatchStop() {
+			if( !deviceStatus && null != portCWatchThread ) {
+				portCWatching = true;
+				try {
+					portCWatchThread.Join();
+					if( portBReadySignal.WaitOne(5000, true) )
+					{
+						portCWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portCWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortDWatchStop() {
+			if( !deviceStatus && null != portDWatchThread ) {
+				portDWatching = true;
+				try {
+					portDWatchThread.Join();
+					if( portBAckSignal.WaitOne(5000, true) )
+					{
+						portDWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portDWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortEWatchStop() {
+			if( !deviceStatus && null != portEWatchThread ) {
+				portEWatching = true;
+				try {
+					portEWatchThread.Join();
+					if( portCReadySignal.WaitOne(5000, true) )
+					{
+						portEWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portEWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortFWatchStop() {
+			if( !deviceStatus && null != portFWatchThread ) {
+				portFWatching = true;
+				try {
+					portFWatchThread.Join();
+					if( portCAckSignal.WaitOne( 5000, true ) )
+					{
+						portFWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portFWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortGWatchStop() {
+			if( !deviceStatus && null != portGWatchThread ) {
+				portGWatching = true;
+				try {
+					portGWatchThread.Join();
+					if( portGStoppedEvent.WaitOne( 5000, true ) )
+					{
+						portGWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portGWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		public void PortHWatchStop() {
+			if( !deviceStatus && null != portHWatchThread ) {
+				portHWatching = true;
+				try {
+					portHWatchThread.Join();
+					if( portDAckSignal.WaitOne( 5000, true ) )
+					{
+						portHWatching = false;
+					}
+			 	} catch( Exception e ) {
+					portHWatching = false;
+					e.ToString();
+				}
+			}
+		}
+		/// <summary>
+		/// Polls port A with no delay between reads. Each value differs from the last, including
+		/// the first read after the start-time snapshot, and is sent once to the UI thread.
+		/// </summary>
+		private void PollPortA() {
+			int  portnow;
+			PortAChangedHandler  handler = new PortAChangedHandler(RaisePortADatasChanged);
+			try{
+				// A do-while loop, so the port is read at least once even if a stop was already
+				// requested.
+				do {
+					portnow = GetPortAData();
+					// Control.Invoke blocks until the UI-thread handler returns, so a slow handler
+					// slows the polling and later changes are not queued.
+					if( portAData != portnow ) {
+						// handle it
+						portAControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					// Stored after the handler returns, so portAData always holds the last
+					// reported value.
+					portAData = portnow;
+				} while( !portAWatching );
+			} catch(TimeoutException ett) {
+				// A timeout signals the stopper only when a stop was requested. Otherwise the
+				// thread ends quietly with no signal.
+				if( portAWatching ) {
+					ett.ToString();
+					disposeEvent.Set();
+				}
+			} catch( Exception ee ) {
+				// Any other failure always signals, so a waiting Stop can return before its 5 s
+				// limit.
+				ee.ToString();
+				disposeEvent.Set();
+			}
+		}
+		private void PollPortB() {
+			int  portnow;
+			PortBChangedHandler  handler = new PortBChangedHandler(RaisePortBDatasChanged);
+			try{
+				do {
+					portnow = GetPortBData();
+					if( portBData != portnow ) {
+						// handle it
+						portBControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portBData = portnow;
+				} while( !portBWatching );
+			} catch(TimeoutException ett) {
+				if( portBWatching ) {
+					ett.ToString();
+					portAAckSignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portAAckSignal.Set();
+			}
+		}
+		private void PollPortC() {
+			int  portnow;
+			PortCChangedHandler  handler = new PortCChangedHandler(RaisePortCDatasChanged);
+			try{
+				do {
+					portnow = GetPortCData();
+					if( portCData != portnow ) {
+						// handle it
+						portCControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portCData = portnow;
+				} while( !portCWatching );
+			} catch(TimeoutException ett) {
+				if( portCWatching ) {
+					ett.ToString();
+					portBReadySignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portBReadySignal.Set();
+			}
+		}
+		private void PollPortD() {
+			int  portnow;
+			PortDChangedHandler  handler = new PortDChangedHandler(RaisePortDDatasChanged);
+			try{
+				do {
+					portnow = GetPortDData();
+					if( portDData != portnow ) {
+						// handle it
+						portDControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portDData = portnow;
+				} while( !portDWatching );
+			} catch(TimeoutException ett) {
+				if( portDWatching ) {
+					ett.ToString();
+					portBAckSignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portBAckSignal.Set();
+			}
+		}
+		private void PollPortE() {
+			int  portnow;
+			// The delegate type differs from the port letter, but the target is
+			// RaisePortEDatasChanged. The same holds for F, G and H below.
+			PortBDataHandler  handler = new PortBDataHandler(RaisePortEDatasChanged);
+			try{
+				do {
+					portnow = GetPortEData();
+					if( portEData != portnow ) {
+						// handle it
+						portEControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portEData = portnow;
+				} while( !portEWatching );
+			} catch(TimeoutException ett) {
+				if( portEWatching ) {
+					ett.ToString();
+					portCReadySignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portCReadySignal.Set();
+			}
+		}
+		private void PollPortF() {
+			int  portnow;
+			PortCDataHandler  handler = new PortCDataHandler(RaisePortFDatasChanged);
+			try{
+				do {
+					portnow = GetPortFData();
+					if( portFData != portnow ) {
+						// handle it
+						portFControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portFData = portnow;
+				} while( !portFWatching );
+			} catch(TimeoutException ett) {
+				if( portFWatching ) {
+					ett.ToString();
+					portCAckSignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portCAckSignal.Set();
+			}
+		}
+		private void PollPortG() {
+			int  portnow;
+			PortADataHandler  handler = new PortADataHandler(RaisePortGDatasChanged);
+			try{
+				do {
+					portnow = GetPortGData();
+					if( portGData != portnow ) {
+						// handle it
+						portGControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portGData = portnow;
+				} while( !portGWatching );
+			} catch(TimeoutException ett) {
+				if( portGWatching ) {
+					ett.ToString();
+					portGStoppedEvent.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portGStoppedEvent.Set();
+			}
+		}
+		private void PollPortH() {
+			int  portnow;
+			PortGDataHandler  handler = new PortGDataHandler(RaisePortHDatasChanged);
+			try{
+				do {
+					portnow = GetPortHData();
+					if( portHData != portnow ) {
+						// handle it
+						portHControl.Invoke(
+							handler,
+							new object[]{
+								(int)portnow
+							});
+					} else {
+						// sleep whole slice
+						Thread.Sleep(0);
+					}
+					portHData = portnow;
+				} while( !portHWatching );
+			} catch(TimeoutException ett) {
+				if( portHWatching ) {
+					ett.ToString();
+					portDAckSignal.Set();
+				}
+			} catch( Exception ee ) {
+				ee.ToString();
+				portDAckSignal.Set();
+			}
+		}
+		/// <summary>
+		/// Builds the direction byte with pin n in bit n-1, so pin 1 is the least significant bit.
+		/// Example: only pins 1 and 8 true gives 0x81, which is 129.
+		/// </summary>
+		private void ApplyPortADirection() {
+			// The direction is written only while deviceStatus is true, and otherwise the call
+			// does nothing.
+			if( true == deviceStatus ) {
+				PORTADIRS = (byte)(
+					(portAPinDirection8?1:0)<<7 |
+					(portAPinDirection7?1:0)<<6 |
+					(portAPinDirection6?1:0)<<5 |
+					(portAPinDirection5?1:0)<<4 |
+					(portAPinDirection4?1:0)<<3 |
+					(portAPinDirection3?1:0)<<2 |
+					(portAPinDirection2?1:0)<<1 |
+					(portAPinDirection1?1:0)<<0 );
+			}
+		}
+		private void ApplyPortBDirection() {
+			if( true == deviceStatus ) {
+				PORTBDIRS = (byte)(
+					(portBPinDirection8?1:0)<<7 |
+					(portBPinDirection7?1:0)<<6 |
+					(portBPinDirection6?1:0)<<5 |
+					(portBPinDirection5?1:0)<<4 |
+					(portBPinDirection4?1:0)<<3 |
+					(portBPinDirection3?1:0)<<2 |
+					(portBPinDirection2?1:0)<<1 |
+					(portBPinDirection1?1:0)<<0 );
+			}
+		}
+	}
+}
