@@ -9,7 +9,7 @@ private void ApplyPortCDirections()
 {
 // The packed mask is only assigned while the device is active; otherwise the port's stored mask
 // stays as it was.
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 // Each non-zero pin direction sets one bit, pin direction 8 at bit 7 down to pin direction 1 at
 // bit 0. Example: pins 1 and 8 non-zero give 0x81 = 129.
@@ -19,7 +19,7 @@ PORTCDIRS = ((portCPinDirection8 != 0) ? (1 << 7) : 0) | ((portCPinDirection7 !=
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void ApplyPortDDirections()
 {
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTDDIRS = ((portDPinDirection8 != 0) ? (1 << 7) : 0) | ((portDPinDirection7 != 0) ? (1 << 6) : 0) | ((portDPinDirection6 != 0) ? (1 << 5) : 0) | ((portDPinDirection5 != 0) ? (1 << 4) : 0) | ((portDPinDirection4 != 0) ? (1 << 3) : 0) | ((portDPinDirection3 != 0) ? (1 << 2) : 0) | ((portDPinDirection2 != 0) ? (1 << 1) : 0) | ((portDPinDirection1 != 0) ? 1 : 0);
 }
@@ -27,7 +27,7 @@ PORTDDIRS = ((portDPinDirection8 != 0) ? (1 << 7) : 0) | ((portDPinDirection7 !=
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void ApplyPortEDirections()
 {
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 // This port's fields are numbered from 0, so portDir7 lands on bit 7 and portDir0 on bit 0.
 PORTEDIRS = ((portDir7 != 0) ? (1 << 7) : 0) | ((portDir6 != 0) ? (1 << 6) : 0) | ((portDir5 != 0) ? (1 << 5) : 0) | ((portDir4 != 0) ? (1 << 4) : 0) | ((portDir3 != 0) ? (1 << 3) : 0) | ((portDir2 != 0) ? (1 << 2) : 0) | ((portDir1 != 0) ? (1 << 1) : 0) | ((portDir0 != 0) ? 1 : 0);
@@ -36,7 +36,7 @@ PORTEDIRS = ((portDir7 != 0) ? (1 << 7) : 0) | ((portDir6 != 0) ? (1 << 6) : 0) 
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void ApplyPortFDirections()
 {
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTFDIRS = ((portFDir7 != 0) ? (1 << 7) : 0) | ((portFDir6 != 0) ? (1 << 6) : 0) | ((portFDir5 != 0) ? (1 << 5) : 0) | ((portFDir4 != 0) ? (1 << 4) : 0) | ((portFDir3 != 0) ? (1 << 3) : 0) | ((portFDir2 != 0) ? (1 << 2) : 0) | ((portFDir1 != 0) ? (1 << 1) : 0) | ((portFDir0 != 0) ? 1 : 0);
 }
@@ -44,7 +44,7 @@ PORTFDIRS = ((portFDir7 != 0) ? (1 << 7) : 0) | ((portFDir6 != 0) ? (1 << 6) : 0
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void ApplyPortGDirections()
 {
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTGDIRS = ((portGPinDirection8 != 0) ? (1 << 7) : 0) | ((portGPinDirection7 != 0) ? (1 << 6) : 0) | ((portGPinDirection6 != 0) ? (1 << 5) : 0) | ((portGPinDirection5 != 0) ? (1 << 4) : 0) | ((portGPinDirection4 != 0) ? (1 << 3) : 0) | ((portGPinDirection3 != 0) ? (1 << 2) : 0) | ((portGPinDirection2 != 0) ? (1 << 1) : 0) | ((portGPinDirection1 != 0) ? 1 : 0);
 }
@@ -52,7 +52,7 @@ PORTGDIRS = ((portGPinDirection8 != 0) ? (1 << 7) : 0) | ((portGPinDirection7 !=
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 private void ApplyPortHDirections()
 {
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 // This port packs only four pins, so the mask never exceeds 0x0F = 15.
 PORTHDIRS = ((portH3Direction != 0) ? (1 << 3) : 0) | ((portH2Direction != 0) ? (1 << 2) : 0) | ((portH1Direction != 0) ? (1 << 1) : 0) | ((portH0Direction != 0) ? 1 : 0);
@@ -99,7 +99,7 @@ try
 // The field is updated before the mask is rebuilt and before any hardware call, so a later failure
 // leaves the stored direction changed even though the port may not be.
 portAPinDirection1 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 // The whole mask is rebuilt from all eight stored pin directions, so this pin's new value must
 // already be in its field; pin direction 8 maps to bit 7 and direction 1 to bit 0. Example: only
@@ -129,7 +129,7 @@ set
 try
 {
 portAPinDirection2 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -154,7 +154,7 @@ set
 try
 {
 portAPinDirection3 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -179,7 +179,7 @@ set
 try
 {
 portAPinDirection4 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -204,7 +204,7 @@ set
 try
 {
 portAPinDirection5 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -229,7 +229,7 @@ set
 try
 {
 portAPinDirection6 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -254,7 +254,7 @@ set
 try
 {
 portAPinDirection7 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -279,7 +279,7 @@ set
 try
 {
 portAPinDirection8 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTADIRS = ((portAPinDirection8 != 0) ? (1 << 7) : 0) | ((portAPinDirection7 != 0) ? (1 << 6) : 0) | ((portAPinDirection6 != 0) ? (1 << 5) : 0) | ((portAPinDirection5 != 0) ? (1 << 4) : 0) | ((portAPinDirection4 != 0) ? (1 << 3) : 0) | ((portAPinDirection3 != 0) ? (1 << 2) : 0) | ((portAPinDirection2 != 0) ? (1 << 1) : 0) | ((portAPinDirection1 != 0) ? 1 : 0);
 }
@@ -598,7 +598,7 @@ set
 try
 {
 portBPinDirection1 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 // Pin direction 8 maps to bit 7 and pin direction 1 to bit 0, as for port A; assigning PORTBDIRS
 // also sends the mask through SetPortBCfg.
@@ -627,7 +627,7 @@ set
 try
 {
 portBPinDirection2 = value;
-if (deviceStatus)
+if (deviceStatus != 0)
 {
 PORTBDIRS = ((portBPinDirection8 != 0) ? (1 << 7) : 0) | ((portBPinDirection7 != 0) ? (1 << 6) : 0) | ((portBPinDirection6 != 0) ? (1 << 5) : 0) | ((portBPinDirection5 != 0) ? (1 << 4) : 0) | ((portBPinDirection4 != 0) ? (1 << 3) : 0) | ((portBPinDirection3 != 0) ? (1 << 2) : 0) | ((portBPinDirection2 != 0) ? (1 << 1) : 0) | ((portBPinDirection1 != 0) ? 1 : 0);
 }

@@ -28,7 +28,7 @@ namespace CalnoRix
                     // false, only the stored field and the per-bit call below change, so the
                     // combined value can fall out of step until a pin setter runs again while the
                     // device is active.
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         // Builds the port B direction mask with bit n taken from pin n's
                         // direction, so pin 0 is the lowest bit and pin 7 the highest. Any nonzero
@@ -39,7 +39,7 @@ namespace CalnoRix
                     // The per-bit call runs whether or not deviceStatus is set, and it runs after
                     // any whole-port write. The bit index here is 2, while the backing field is
                     // portBPinDirection3. Property PORTBDIRn maps to portBPinDirection(n+1).
-                    this.SetPortBBitCfg(2, Convert.ToInt32(this.portBPinDirection3));
+                    SetPortBBitCfg(2, Convert.ToInt32(this.portBPinDirection3));
                 }
                 catch (Exception ex)
                 {
@@ -64,13 +64,13 @@ namespace CalnoRix
                 try
                 {
                     this.portBPinDirection4 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTBDIRS = ((byte)this.portBPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portBPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portBPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portBPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portBPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portBPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portBPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portBPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 3 of port B is matched with portBPinDirection4, keeping the same one-off
                     // offset between the property number and the field number.
-                    this.SetPortBBitCfg(3, Convert.ToInt32(this.portBPinDirection4));
+                    SetPortBBitCfg(3, Convert.ToInt32(this.portBPinDirection4));
                 }
                 catch (Exception ex)
                 {
@@ -92,12 +92,12 @@ namespace CalnoRix
                 try
                 {
                     this.portBPinDirection5 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTBDIRS = ((byte)this.portBPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portBPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portBPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portBPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portBPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portBPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portBPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portBPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 4 is matched with portBPinDirection5.
-                    this.SetPortBBitCfg(4, Convert.ToInt32(this.portBPinDirection5));
+                    SetPortBBitCfg(4, Convert.ToInt32(this.portBPinDirection5));
                 }
                 catch (Exception ex)
                 {
@@ -119,12 +119,12 @@ namespace CalnoRix
                 try
                 {
                     this.portBPinDirection6 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTBDIRS = ((byte)this.portBPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portBPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portBPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portBPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portBPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portBPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portBPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portBPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 5 is matched with portBPinDirection6.
-                    this.SetPortBBitCfg(5, Convert.ToInt32(this.portBPinDirection6));
+                    SetPortBBitCfg(5, Convert.ToInt32(this.portBPinDirection6));
                 }
                 catch (Exception ex)
                 {
@@ -146,12 +146,12 @@ namespace CalnoRix
                 try
                 {
                     this.portBPinDirection7 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTBDIRS = ((byte)this.portBPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portBPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portBPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portBPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portBPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portBPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portBPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portBPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 6 is matched with portBPinDirection7.
-                    this.SetPortBBitCfg(6, Convert.ToInt32(this.portBPinDirection7));
+                    SetPortBBitCfg(6, Convert.ToInt32(this.portBPinDirection7));
                 }
                 catch (Exception ex)
                 {
@@ -173,12 +173,12 @@ namespace CalnoRix
                 try
                 {
                     this.portBPinDirection8 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTBDIRS = ((byte)this.portBPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portBPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portBPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portBPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portBPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portBPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portBPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portBPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 7 is matched with portBPinDirection8, the highest bit of the mask.
-                    this.SetPortBBitCfg(7, Convert.ToInt32(this.portBPinDirection8));
+                    SetPortBBitCfg(7, Convert.ToInt32(this.portBPinDirection8));
                 }
                 catch (Exception ex)
                 {
@@ -197,7 +197,7 @@ namespace CalnoRix
                 int num = 0;
                 try
                 {
-                    num = this.GetPortBData();
+                    num = GetPortBData();
                 }
                 catch (Exception ex)
                 {
@@ -212,7 +212,7 @@ namespace CalnoRix
                 {
                     // The int is passed through unchanged, and no range check to 0..255 is made
                     // here. Any exception from the write is swallowed.
-                    this.SetPortBData(value);
+                    SetPortBData(value);
                 }
                 catch (Exception ex)
                 {
@@ -233,7 +233,7 @@ namespace CalnoRix
                 {
                     // Convert.ToBoolean maps any nonzero result from GetPortBBit to true, so the
                     // bit reads as set for any value other than 0.
-                    result = Convert.ToBoolean(this.GetPortBBit(0));
+                    result = Convert.ToBoolean(GetPortBBit(0));
                 }
                 catch (Exception ex)
                 {
@@ -248,7 +248,7 @@ namespace CalnoRix
                 {
                     // Bit 0 is written through BoolToInt, while the other bits use
                     // Convert.ToInt32(bool), which yields 1 for true and 0 for false.
-                    this.SetPortBBit(0, this.BoolToInt(value));
+                    SetPortBBit(0, this.BoolToInt(value));
                 }
                 catch (Exception ex)
                 {
@@ -265,7 +265,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(1));
+                    result = Convert.ToBoolean(GetPortBBit(1));
                 }
                 catch (Exception ex)
                 {
@@ -280,7 +280,7 @@ namespace CalnoRix
                 {
                     // Convert.ToInt32 turns true into 1 and false into 0 before the call to
                     // SetPortBBit.
-                    this.SetPortBBit(1, Convert.ToInt32(value));
+                    SetPortBBit(1, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -297,7 +297,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(2));
+                    result = Convert.ToBoolean(GetPortBBit(2));
                 }
                 catch (Exception ex)
                 {
@@ -310,7 +310,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(2, Convert.ToInt32(value));
+                    SetPortBBit(2, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -327,7 +327,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(3));
+                    result = Convert.ToBoolean(GetPortBBit(3));
                 }
                 catch (Exception ex)
                 {
@@ -340,7 +340,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(3, Convert.ToInt32(value));
+                    SetPortBBit(3, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -357,7 +357,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(4));
+                    result = Convert.ToBoolean(GetPortBBit(4));
                 }
                 catch (Exception ex)
                 {
@@ -370,7 +370,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(4, Convert.ToInt32(value));
+                    SetPortBBit(4, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -387,7 +387,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(5));
+                    result = Convert.ToBoolean(GetPortBBit(5));
                 }
                 catch (Exception ex)
                 {
@@ -400,7 +400,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(5, Convert.ToInt32(value));
+                    SetPortBBit(5, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -419,7 +419,7 @@ namespace CalnoRix
                 {
                     // Bit 6 is read through ByteToBool, while the other bits use
                     // Convert.ToBoolean.
-                    result = this.ByteToBool(this.GetPortBBit(6));
+                    result = this.ByteToBool(GetPortBBit(6));
                 }
                 catch (Exception ex)
                 {
@@ -432,7 +432,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(6, Convert.ToInt32(value));
+                    SetPortBBit(6, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -449,7 +449,7 @@ namespace CalnoRix
                 bool result = false;
                 try
                 {
-                    result = Convert.ToBoolean(this.GetPortBBit(7));
+                    result = Convert.ToBoolean(GetPortBBit(7));
                 }
                 catch (Exception ex)
                 {
@@ -462,7 +462,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    this.SetPortBBit(7, Convert.ToInt32(value));
+                    SetPortBBit(7, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -489,7 +489,7 @@ namespace CalnoRix
                     // throws, portCState still holds the new value, because the exception is
                     // swallowed.
                     this.portCState = value;
-                    this.SetPortCCfg(value);
+                    SetPortCCfg(value);
                 }
                 catch (Exception ex)
                 {
@@ -514,7 +514,7 @@ namespace CalnoRix
                     // the mask only when deviceStatus is true, then always make the single-bit
                     // call.
                     this.portCPinDirection1 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         // Port C uses the same bit layout as port B, with portCPinDirection1 in
                         // bit 0 and portCPinDirection8 in bit 7. Assigning PORTCDIRS also stores
@@ -524,7 +524,7 @@ namespace CalnoRix
                     }
                     // Port C direction properties map PORTCDIRn to portCPinDirection(n+1). Bit 0
                     // here is matched with portCPinDirection1.
-                    this.SetPortCBitCfg(0, Convert.ToInt32(this.portCPinDirection1));
+                    SetPortCBitCfg(0, Convert.ToInt32(this.portCPinDirection1));
                 }
                 catch (Exception ex)
                 {
@@ -546,12 +546,12 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection2 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 1 is matched with portCPinDirection2.
-                    this.SetPortCBitCfg(1, Convert.ToInt32(this.portCPinDirection2));
+                    SetPortCBitCfg(1, Convert.ToInt32(this.portCPinDirection2));
                 }
                 catch (Exception ex)
                 {
@@ -573,12 +573,12 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection3 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 2 is matched with portCPinDirection3.
-                    this.SetPortCBitCfg(2, Convert.ToInt32(this.portCPinDirection3));
+                    SetPortCBitCfg(2, Convert.ToInt32(this.portCPinDirection3));
                 }
                 catch (Exception ex)
                 {
@@ -600,12 +600,12 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection4 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 3 is matched with portCPinDirection4.
-                    this.SetPortCBitCfg(3, Convert.ToInt32(this.portCPinDirection4));
+                    SetPortCBitCfg(3, Convert.ToInt32(this.portCPinDirection4));
                 }
                 catch (Exception ex)
                 {
@@ -627,12 +627,12 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection5 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 4 is matched with portCPinDirection5.
-                    this.SetPortCBitCfg(4, Convert.ToInt32(this.portCPinDirection5));
+                    SetPortCBitCfg(4, Convert.ToInt32(this.portCPinDirection5));
                 }
                 catch (Exception ex)
                 {
@@ -654,12 +654,12 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection6 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // Bit 5 is matched with portCPinDirection6.
-                    this.SetPortCBitCfg(5, Convert.ToInt32(this.portCPinDirection6));
+                    SetPortCBitCfg(5, Convert.ToInt32(this.portCPinDirection6));
                 }
                 catch (Exception ex)
                 {
@@ -681,13 +681,13 @@ namespace CalnoRix
                 try
                 {
                     this.portCPinDirection7 = value;
-                    if (this.deviceStatus)
+                    if (this.deviceStatus != 0)
                     {
                         this.PORTCDIRS = ((byte)this.portCPinDirection8 == 0 ? 0 : 1) << 7 | ((byte)this.portCPinDirection7 == 0 ? 0 : 1) << 6 | ((byte)this.portCPinDirection6 == 0 ? 0 : 1) << 5 | ((byte)this.portCPinDirection5 == 0 ? 0 : 1) << 4 | ((byte)this.portCPinDirection4 == 0 ? 0 : 1) << 3 | ((byte)this.portCPinDirection3 == 0 ? 0 : 1) << 2 | ((byte)this.portCPinDirection2 == 0 ? 0 : 1) << 1 | ((byte)this.portCPinDirection1 == 0 ? 0 : 1);
                     }
                     // This setter converts the direction with ConvertToInt, where its neighbours
                     // use Convert.ToInt32 on the enum value.
-                    this.SetPortCBitCfg(6, this.ConvertToInt(this.portCPinDirection7));
+                    SetPortCBitCfg(6, this.ConvertToInt(this.portCPinDirection7));
                 }
                 catch (Exception ex)
                 {

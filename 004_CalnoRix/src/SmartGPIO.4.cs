@@ -32,14 +32,14 @@ namespace CalnoRix
                         // Bit n of the mask is 0 when pin n is PORTDIR_INPUT and 1 for any other
                         // direction, so only bits 0 to 7 can be set. For example, pins 0 and 3 as
                         // outputs and the rest as inputs give 1 | 1 << 3 = 9.
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     // Convert.ToInt32 on the enum passes its underlying numeric value to the
@@ -75,14 +75,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortEBitCfg((int)1, Convert.ToInt32(portDir1)); 
@@ -113,14 +113,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortEBitCfg((int)2, Convert.ToInt32(portDir2)); 
@@ -150,14 +150,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortEBitCfg((int)3, Convert.ToInt32(portDir3));
@@ -187,14 +187,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
                 
                     SetPortEBitCfg((int)4, Convert.ToInt32(portDir4));
@@ -224,14 +224,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortEBitCfg((int)5, Convert.ToInt32(portDir5));   
@@ -261,14 +261,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortEBitCfg((int)6, Convert.ToInt32(portDir6)); 
@@ -299,14 +299,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                     ((portDir1 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                     ((portDir2 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                     ((portDir3 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                     ((portDir4 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                     ((portDir5 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                     ((portDir6 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                     ((portDir7 == SmartGPIO.PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7;
+                        PORTEDIRS = ((portDir0 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) |
+                                     ((portDir1 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                     ((portDir2 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                     ((portDir3 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                     ((portDir4 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                     ((portDir5 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                     ((portDir6 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                     ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7;
                     }
                 
                     SetPortEBitCfg((int)7, Convert.ToInt32(portDir7));
@@ -662,14 +662,14 @@ namespace CalnoRix
                         // eight portFDir fields, so pins whose fields were never set still
                         // contribute their current value. For example, inputs on every pin except
                         // 1 and 2 give 2 | 4 = 6.
-                        PORTFDIRS = ((portFDir0 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                           ((portFDir1 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                           ((portFDir2 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                           ((portFDir3 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                           ((portFDir4 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                           ((portFDir5 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                           ((portFDir6 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                           ((portFDir7 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7;
+                        PORTFDIRS = ((portFDir0 == PORTDIRS.INPUT) ? 0 : 1) |
+                                           ((portFDir1 == PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                           ((portFDir2 == PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                           ((portFDir3 == PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                           ((portFDir4 == PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                           ((portFDir5 == PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                           ((portFDir6 == PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                           ((portFDir7 == PORTDIRS.INPUT) ? 0 : 1) << 7;
                     }
 
                     // The per-bit call runs after the whole-port write, so this pin's setting is
@@ -704,14 +704,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTFDIRS = ((portFDir0 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                           ((portFDir1 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                           ((portFDir2 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                           ((portFDir3 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                           ((portFDir4 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                           ((portFDir5 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                           ((portFDir6 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                           ((portFDir7 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTFDIRS = ((portFDir0 == PORTDIRS.INPUT) ? 0 : 1) |
+                                           ((portFDir1 == PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                           ((portFDir2 == PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                           ((portFDir3 == PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                           ((portFDir4 == PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                           ((portFDir5 == PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                           ((portFDir6 == PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                           ((portFDir7 == PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortFBitCfg(1, Convert.ToInt32(portFDir1));
@@ -742,14 +742,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTFDIRS = ((portFDir0 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                           ((portFDir1 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                           ((portFDir2 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                           ((portFDir3 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                           ((portFDir4 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                           ((portFDir5 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                           ((portFDir6 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                           ((portFDir7 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7; 
+                        PORTFDIRS = ((portFDir0 == PORTDIRS.INPUT) ? 0 : 1) |
+                                           ((portFDir1 == PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                           ((portFDir2 == PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                           ((portFDir3 == PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                           ((portFDir4 == PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                           ((portFDir5 == PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                           ((portFDir6 == PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                           ((portFDir7 == PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
                     SetPortFBitCfg(2, Convert.ToInt32(portFDir2));
@@ -778,14 +778,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTFDIRS = ((portFDir0 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                           ((portFDir1 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                           ((portFDir2 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                           ((portFDir3 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                           ((portFDir4 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                           ((portFDir5 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                           ((portFDir6 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                           ((portFDir7 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7;
+                        PORTFDIRS = ((portFDir0 == PORTDIRS.INPUT) ? 0 : 1) |
+                                           ((portFDir1 == PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                           ((portFDir2 == PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                           ((portFDir3 == PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                           ((portFDir4 == PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                           ((portFDir5 == PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                           ((portFDir6 == PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                           ((portFDir7 == PORTDIRS.INPUT) ? 0 : 1) << 7;
                     }
 
                     SetPortFBitCfg(3, Convert.ToInt32(portFDir3));
@@ -817,14 +817,14 @@ namespace CalnoRix
 
                     if (deviceStatus != 0)
                     {
-                        PORTFDIRS = ((portFDir0 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) |
-                                           ((portFDir1 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 1 |
-                                           ((portFDir2 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 2 |
-                                           ((portFDir3 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 3 |
-                                           ((portFDir4 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 4 |
-                                           ((portFDir5 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 5 |
-                                           ((portFDir6 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 6 |
-                                           ((portFDir7 == PORTDIRS.PORTDIR_INPUT) ? 0 : 1) << 7;
+                        PORTFDIRS = ((portFDir0 == PORTDIRS.INPUT) ? 0 : 1) |
+                                           ((portFDir1 == PORTDIRS.INPUT) ? 0 : 1) << 1 |
+                                           ((portFDir2 == PORTDIRS.INPUT) ? 0 : 1) << 2 |
+                                           ((portFDir3 == PORTDIRS.INPUT) ? 0 : 1) << 3 |
+                                           ((portFDir4 == PORTDIRS.INPUT) ? 0 : 1) << 4 |
+                                           ((portFDir5 == PORTDIRS.INPUT) ? 0 : 1) << 5 |
+                                           ((portFDir6 == PORTDIRS.INPUT) ? 0 : 1) << 6 |
+                                           ((portFDir7 == PORTDIRS.INPUT) ? 0 : 1) << 7;
                     }
 
                     SetPortFBitCfg(4, Convert.ToInt32(portFDir4));

@@ -385,18 +385,34 @@ namespace CalnoRix
 			portBAckSignal=new System.Threading.AutoResetEvent( false );
 			portCReadySignal=new System.Threading.AutoResetEvent( false );
 			portCAckSignal=new System.Threading.AutoResetEvent( false );
-			portDReadySignal=new System.Threading.AutoResetEvent( false );
+			portGStoppedEvent=new System.Threading.AutoResetEvent( false );
 			portDAckSignal=new System.Threading.AutoResetEvent( false );
 		}
 
 		private delegate void PortADataHandler(int iPortDatas);
 		private delegate void PortBDataHandler(int iPortDatas);
+		private delegate void PortBChangedHandler(int iPortDatas);
 		private delegate void PortCDataHandler(int iPortDatas);
 		private delegate void PortCChangedHandler(int iPortDatas);
 		private delegate void PortDChangedHandler(int iPortDatas);
 		private delegate void PortHDataHandler(int iPortDatas);
 		private delegate void PortGDataHandler(int iPortDatas);
 		private delegate void PortAChangedHandler(int iPortDatas);
+
+		private int BoolToInt(bool bValue)
+		{
+			return bValue ? 1 : 0;
+		}
+
+		private bool ByteToBool(byte btValue)
+		{
+			return btValue != 0;
+		}
+
+		private int ConvertToInt(PORTDIRS eDir)
+		{
+			return (int)eDir;
+		}
 
 		/// <summary>
 		/// Every watch thread that is still set is stopped, whatever the value of disposing. The

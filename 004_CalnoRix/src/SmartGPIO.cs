@@ -176,7 +176,7 @@ namespace CalnoRix
         private static AutoResetEvent portBAckSignal;
         private static AutoResetEvent portCReadySignal;
         private static AutoResetEvent portCAckSignal;
-        private static AutoResetEvent portGSignal;
+        private static AutoResetEvent portGStoppedEvent;
         private static AutoResetEvent portDAckSignal;
         /// <summary>
         /// Last value read from each port, kept as an int although the driver returns a byte, so it

@@ -109,6 +109,23 @@ namespace CalnoRix
     #endregion  //   Private_Member
     #endregion
     #region 생성자/소멸자
+    /// <summary>
+    /// owner: 수신 스레드가 EvtReceiveFrameCompletion 을 Invoke 하는 컨트롤(핸들이 생성되어 있어야 함)
+    /// </summary>
+    public SmartUART(System.Windows.Forms.Control owner)
+    {
+      InitializeComponent();
+
+      serialPort       = new SerialPort(components);
+      ReceviePacket    = new Queue<byte[]>();
+      ReceviePacketCRC = new Queue<byte[]>();
+      varEvent         = new AutoResetEvent(false);
+      _CrcCheckSum     = new Checksums.Crc16Calculator();
+      _mCRC32          = new qJj6OSDa4newYJRrlj.Crc32Calculator();
+      _RecvFrameSize   = RECV_BUFFERSIZE;
+      _Owner           = owner;
+    }
+
     protected override void Dispose( bool disposing )
     {
       if( disposing )

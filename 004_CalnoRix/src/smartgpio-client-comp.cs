@@ -10,7 +10,7 @@ namespace CalnoRix {
 		/// value and does not report a change that did not happen.
 		/// </summary>
 		public void PortCWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portCWatchThread = new Thread( new ThreadStart( PollPortC ));
 				portCData = GetPortCData();
 				// Starting is allowed only while deviceStatus is false, the opposite of the
@@ -19,35 +19,35 @@ namespace CalnoRix {
 			}
 		}
 		public void PortDWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portDWatchThread = new Thread( new ThreadStart( PollPortD ));
 				portDData = GetPortDData();
 				portDWatchThread.Start();
 			}
 		}
 		public void PortEWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portEWatchThread = new Thread( new ThreadStart( PollPortE ));
 				portEData = GetPortEData();
 				portEWatchThread.Start();
 			}
 		}
 		public void PortFWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portFWatchThread = new Thread( new ThreadStart( PollPortF ));
 				portFData = GetPortFData();
 				portFWatchThread.Start();
 			}
 		}
 		public void PortGWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portGWatchThread = new Thread( new ThreadStart( PollPortG ));
 				portGData = GetPortGData();
 				portGWatchThread.Start();
 			}
 		}
 		public void PortHWatchStart() {
-			if( !deviceStatus ) {
+			if( deviceStatus == 0 ) {
 				portHWatchThread = new Thread( new ThreadStart( PollPortH ));
 				portHData = GetPortHData();
 				portHWatchThread.Start();
@@ -59,7 +59,7 @@ namespace CalnoRix {
 		/// portCAckSignal, G portGStoppedEvent, H portDAckSignal.
 		/// </summary>
 		public void PortAWatchStop() {
-			if( !deviceStatus && null != portAWatchThread ) {
+			if( deviceStatus == 0 && null != portAWatchThread ) {
 				// Despite its name, a true value here asks the poll loop to end; the loop runs
 				// only while the flag is false.
 				portAWatching = true;
@@ -83,7 +83,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortBWatchStop() {
-			if( !deviceStatus && null != portBWatchThread ) {
+			if( deviceStatus == 0 && null != portBWatchThread ) {
 				portBWatching = true;
 				try {
 					portBWatchThread.Join();
@@ -98,7 +98,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortCWatchStop() {
-			if( !deviceStatus && null != portCWatchThread ) {
+			if( deviceStatus == 0 && null != portCWatchThread ) {
 				portCWatching = true;
 				try {
 					portCWatchThread.Join();
@@ -113,7 +113,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortDWatchStop() {
-			if( !deviceStatus && null != portDWatchThread ) {
+			if( deviceStatus == 0 && null != portDWatchThread ) {
 				portDWatching = true;
 				try {
 					portDWatchThread.Join();
@@ -128,7 +128,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortEWatchStop() {
-			if( !deviceStatus && null != portEWatchThread ) {
+			if( deviceStatus == 0 && null != portEWatchThread ) {
 				portEWatching = true;
 				try {
 					portEWatchThread.Join();
@@ -143,7 +143,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortFWatchStop() {
-			if( !deviceStatus && null != portFWatchThread ) {
+			if( deviceStatus == 0 && null != portFWatchThread ) {
 				portFWatching = true;
 				try {
 					portFWatchThread.Join();
@@ -158,7 +158,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortGWatchStop() {
-			if( !deviceStatus && null != portGWatchThread ) {
+			if( deviceStatus == 0 && null != portGWatchThread ) {
 				portGWatching = true;
 				try {
 					portGWatchThread.Join();
@@ -173,7 +173,7 @@ namespace CalnoRix {
 			}
 		}
 		public void PortHWatchStop() {
-			if( !deviceStatus && null != portHWatchThread ) {
+			if( deviceStatus == 0 && null != portHWatchThread ) {
 				portHWatching = true;
 				try {
 					portHWatchThread.Join();
@@ -442,29 +442,29 @@ namespace CalnoRix {
 		private void ApplyPortADirection() {
 			// The direction is written only while deviceStatus is true, and otherwise the call
 			// does nothing.
-			if( true == deviceStatus ) {
+			if( deviceStatus != 0 ) {
 				PORTADIRS = (byte)(
-					(portAPinDirection8?1:0)<<7 |
-					(portAPinDirection7?1:0)<<6 |
-					(portAPinDirection6?1:0)<<5 |
-					(portAPinDirection5?1:0)<<4 |
-					(portAPinDirection4?1:0)<<3 |
-					(portAPinDirection3?1:0)<<2 |
-					(portAPinDirection2?1:0)<<1 |
-					(portAPinDirection1?1:0)<<0 );
+					(portAPinDirection8==PORTDIRS.OUTPUT?1:0)<<7 |
+					(portAPinDirection7==PORTDIRS.OUTPUT?1:0)<<6 |
+					(portAPinDirection6==PORTDIRS.OUTPUT?1:0)<<5 |
+					(portAPinDirection5==PORTDIRS.OUTPUT?1:0)<<4 |
+					(portAPinDirection4==PORTDIRS.OUTPUT?1:0)<<3 |
+					(portAPinDirection3==PORTDIRS.OUTPUT?1:0)<<2 |
+					(portAPinDirection2==PORTDIRS.OUTPUT?1:0)<<1 |
+					(portAPinDirection1==PORTDIRS.OUTPUT?1:0)<<0 );
 			}
 		}
 		private void ApplyPortBDirection() {
-			if( true == deviceStatus ) {
+			if( deviceStatus != 0 ) {
 				PORTBDIRS = (byte)(
-					(portBPinDirection8?1:0)<<7 |
-					(portBPinDirection7?1:0)<<6 |
-					(portBPinDirection6?1:0)<<5 |
-					(portBPinDirection5?1:0)<<4 |
-					(portBPinDirection4?1:0)<<3 |
-					(portBPinDirection3?1:0)<<2 |
-					(portBPinDirection2?1:0)<<1 |
-					(portBPinDirection1?1:0)<<0 );
+					(portBPinDirection8==PORTDIRS.OUTPUT?1:0)<<7 |
+					(portBPinDirection7==PORTDIRS.OUTPUT?1:0)<<6 |
+					(portBPinDirection6==PORTDIRS.OUTPUT?1:0)<<5 |
+					(portBPinDirection5==PORTDIRS.OUTPUT?1:0)<<4 |
+					(portBPinDirection4==PORTDIRS.OUTPUT?1:0)<<3 |
+					(portBPinDirection3==PORTDIRS.OUTPUT?1:0)<<2 |
+					(portBPinDirection2==PORTDIRS.OUTPUT?1:0)<<1 |
+					(portBPinDirection1==PORTDIRS.OUTPUT?1:0)<<0 );
 			}
 		}
 	}

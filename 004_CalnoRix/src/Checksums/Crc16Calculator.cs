@@ -8,6 +8,24 @@ namespace Checksums
         /// </summary>
         private readonly byte[] crcTable;
         /// <summary>
+        /// Fills the table for the reflected polynomial 0xA001 (Modbus RTU): entry i holds the low
+        /// byte of the table CRC of i, entry i + 256 its high byte.
+        /// </summary>
+        public Crc16Calculator()
+        {
+            crcTable = new byte[512];
+            for (int i = 0; i < 256; i++)
+            {
+                int crc = i;
+                for (int bit = 0; bit < 8; bit++)
+                {
+                    crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xA001 : crc >> 1;
+                }
+                crcTable[i] = (byte)crc;
+                crcTable[i + 256] = (byte)(crc >> 8);
+            }
+        }
+        /// <summary>
         /// Computes the CRC-16 checksum of the bytes from start up to (not including) end.
         /// </summary>
         public ushort ComputeChecksumRange(byte[] data, int start, int end)

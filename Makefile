@@ -1,0 +1,13 @@
+# Builds the library, the program, the stand-ins and the tests; runs the tests under Mono on a
+# virtual display.
+NUGET_PACKAGES ?= $(HOME)/.nuget/packages
+XUNIT := $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+RUN := LD_PRELOAD=$(CURDIR)/stubs/bin/libptyshim.so MONO_IOMAP=all
+
+.PHONY: build test
+
+build:
+	dotnet build INT810D.slnx
+
+test: build
+	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono $(XUNIT) tests/bin/Debug/net48/Tests.dll
