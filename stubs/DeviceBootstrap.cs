@@ -6,7 +6,6 @@ namespace DeviceLoader
     {
         public enum LoadStatus
         {
-            None = 0,
             WindowsMobile,
             Portable_CalnoRix_Pad_DB15
         }
