@@ -9,5 +9,8 @@ RUN := LD_PRELOAD=$(CURDIR)/stubs/bin/libptyshim.so MONO_IOMAP=all
 build:
 	dotnet build INT810D.slnx
 
+# The example runs first; the tests run unshadowed, so Mono finds the device stand-in beside
+# CalnoRix.dll.
 test: build
-	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono $(XUNIT) tests/bin/Debug/net48/Tests.dll
+	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono examples/bin/Debug/net48/HardwareExample.exe
+	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono $(XUNIT) tests/bin/Debug/net48/Tests.dll -noshadow

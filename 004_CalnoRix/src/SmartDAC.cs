@@ -22,6 +22,11 @@ namespace CalnoRix
 		private bool					m_bDACOPEN		= false;
 		private DACOUTCHANNEL			m_DACSEL;
 
+		public SmartDAC()
+		{
+			Init_DevCtrl();
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if(disposing)

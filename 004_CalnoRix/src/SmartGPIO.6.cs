@@ -389,6 +389,16 @@ namespace CalnoRix
 			portDAckSignal=new System.Threading.AutoResetEvent( false );
 		}
 
+		/// <summary>
+		/// owner: the control whose thread the watchers raise the port change events on (its
+		/// handle must exist), one for all eight ports.
+		/// </summary>
+		public SmartGPIO(System.Windows.Forms.Control owner)
+		{
+			portAControl=portBControl=portCControl=portDControl=owner;
+			portEControl=portFControl=portGControl=portHControl=owner;
+		}
+
 		private delegate void PortADataHandler(int iPortDatas);
 		private delegate void PortBDataHandler(int iPortDatas);
 		private delegate void PortBChangedHandler(int iPortDatas);

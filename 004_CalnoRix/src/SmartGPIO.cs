@@ -161,10 +161,10 @@ namespace CalnoRix
 
         
         /// <summary>
-        /// Set from the device loader; the watch-start methods compare it against the DB15 pad
-        /// status before touching the hardware.
+        /// The panel's kind, WindowsMobile as in the library's other classes (their OSType); the
+        /// watch methods run on it, and the whole-port direction writes only on the DB15 pad.
         /// </summary>
-        private DeviceBootstrap.LoadStatus deviceStatus;
+        private DeviceBootstrap.LoadStatus deviceStatus = DeviceBootstrap.LoadStatus.WindowsMobile;
 
         /// <summary>
         /// These signals and the port snapshots are static, so every SmartGPIO instance in the
@@ -514,11 +514,10 @@ namespace CalnoRix
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void PortAWatchStart()
         {
-            if (this.deviceStatus == DeviceBootstrap.LoadStatus.Portable_CalnoRix_Pad_DB15)
+            if (this.deviceStatus != DeviceBootstrap.LoadStatus.Portable_CalnoRix_Pad_DB15)
             {
-                // The watcher thread is created only when the loader reports the DB15 pad
-                // hardware; on any other device status this method does nothing, so no thread
-                // starts and no change event for port A is ever raised.
+                // As for ports C to H and as PortAWatchStop expects, the watcher thread is not
+                // created on the DB15 pad.
                 this.portAWatchThread = new Thread(this.PollPortA);
                 // The baseline is read before the thread starts so that the poll loop compares
                 // later reads against the port's value at start time rather than against zero;
@@ -530,10 +529,8 @@ namespace CalnoRix
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void PortBWatchStart()
         {
-            if (this.deviceStatus == DeviceBootstrap.LoadStatus.Portable_CalnoRix_Pad_DB15)
+            if (this.deviceStatus != DeviceBootstrap.LoadStatus.Portable_CalnoRix_Pad_DB15)
             {
-                // As with port A, a non-DB15 device status makes this a silent no-op, leaving
-                // portBWatchThread null.
                 this.portBWatchThread = new Thread(this.PollPortB);
                 // Snapshot taken before Start so the first comparison in the poll loop is against
                 // the current hardware state, not the field's default of zero.

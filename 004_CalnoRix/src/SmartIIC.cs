@@ -12,7 +12,7 @@ namespace CalnoRix
 	{
 		public enum ACKSIG:byte{NOACK=0,ACK=1};
 
-		private DeviceBootstrap.LoadStatus deviceStatus;
+		private DeviceBootstrap.LoadStatus deviceStatus = DeviceBootstrap.LoadStatus.WindowsMobile;
 		private System.ComponentModel.IContainer components;
 
 		[DllImport(@"\Windows\IEC1000HWCON.DLL")]

@@ -68,9 +68,8 @@ namespace CalnoRix {
 					// loop. If the thread is stuck in a UI Invoke and this runs on the UI thread,
 					// neither side can continue.
 					portAWatchThread.Join();
-					// The poll thread sets this event only on its exception paths. After a normal
-					// loop exit the wait runs the full 5000 ms, returns false, and the flag stays
-					// true.
+					// The poll thread sets this event when it leaves its loop, so the flag is
+					// cleared for the next start.
 					if( disposeEvent.WaitOne(5000, true) )
 					{
 						portAWatching = false;
@@ -216,6 +215,7 @@ namespace CalnoRix {
 					// reported value.
 					portAData = portnow;
 				} while( !portAWatching );
+				disposeEvent.Set();
 			} catch(TimeoutException ett) {
 				// A timeout signals the stopper only when a stop was requested. Otherwise the
 				// thread ends quietly with no signal.
@@ -249,6 +249,7 @@ namespace CalnoRix {
 					}
 					portBData = portnow;
 				} while( !portBWatching );
+				portAAckSignal.Set();
 			} catch(TimeoutException ett) {
 				if( portBWatching ) {
 					ett.ToString();
@@ -278,6 +279,7 @@ namespace CalnoRix {
 					}
 					portCData = portnow;
 				} while( !portCWatching );
+				portBReadySignal.Set();
 			} catch(TimeoutException ett) {
 				if( portCWatching ) {
 					ett.ToString();
@@ -307,6 +309,7 @@ namespace CalnoRix {
 					}
 					portDData = portnow;
 				} while( !portDWatching );
+				portBAckSignal.Set();
 			} catch(TimeoutException ett) {
 				if( portDWatching ) {
 					ett.ToString();
@@ -338,6 +341,7 @@ namespace CalnoRix {
 					}
 					portEData = portnow;
 				} while( !portEWatching );
+				portCReadySignal.Set();
 			} catch(TimeoutException ett) {
 				if( portEWatching ) {
 					ett.ToString();
@@ -367,6 +371,7 @@ namespace CalnoRix {
 					}
 					portFData = portnow;
 				} while( !portFWatching );
+				portCAckSignal.Set();
 			} catch(TimeoutException ett) {
 				if( portFWatching ) {
 					ett.ToString();
@@ -396,6 +401,7 @@ namespace CalnoRix {
 					}
 					portGData = portnow;
 				} while( !portGWatching );
+				portGStoppedEvent.Set();
 			} catch(TimeoutException ett) {
 				if( portGWatching ) {
 					ett.ToString();
@@ -425,6 +431,7 @@ namespace CalnoRix {
 					}
 					portHData = portnow;
 				} while( !portHWatching );
+				portDAckSignal.Set();
 			} catch(TimeoutException ett) {
 				if( portHWatching ) {
 					ett.ToString();
