@@ -1,12 +1,8 @@
 using System;
 
-namespace INT510D
+namespace DataStore
 {
-    /// <summary>
-    /// Holds the enums shared by screens, forms, status and menus; it has no instance data.
-    /// </summary>
-    public class DataStore
-    {
+    // The enums shared by screens, forms, status and menus.
         #region 화면 혹은 폼 전환
         /// <summary>
         /// Members are numbered from 0 in declaration order. Inserting or reordering one shifts
@@ -261,8 +257,10 @@ namespace INT510D
             Step4
         }
         #endregion
-    }
+}
 
+namespace INT810D
+{
     public class ServoMotorParameterAddress
     {
         public static readonly int AlarmReset = 73; // PR8.15

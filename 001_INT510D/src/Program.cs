@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using INT510D.Forms;
+using INT810D.Forms;
 
-namespace INT510D
+namespace INT810D
 {
     static class Program
     {

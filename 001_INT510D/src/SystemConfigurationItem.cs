@@ -1,4 +1,4 @@
-namespace INT510D
+namespace INT810D
 {
     /// <summary>
     /// Each command is three characters. Mode changes share "Cs", calibration "Cc", motor "Cm" and

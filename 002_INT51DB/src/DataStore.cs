@@ -1,4 +1,4 @@
-namespace INT51DB
+namespace INT810D
 {
 	// 判定設定項目
 	public class JudgmentSetItem

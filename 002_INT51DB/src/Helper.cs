@@ -2,10 +2,8 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using BaseForm;
-using BaseDll;
 
-namespace INT51DB
+namespace INT810D
 {
     public class Helper
     {

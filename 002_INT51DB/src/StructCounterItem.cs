@@ -1,6 +1,6 @@
 using System;
 
-namespace INT51DB
+namespace INT810D
 {
     /// <summary>
     /// Production counters stored as one record. The field order and types form the record layout,

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace INT51DB
+namespace INT810D
 {
     /// <summary>
     /// Judgment and sorter timing settings. The field order defines the stored layout.

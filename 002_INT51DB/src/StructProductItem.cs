@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace INT51DB
+namespace INT810D
 {
     /// <summary>
     /// Product record whose limits are stored as text, not numbers. It is marshalled with fixed

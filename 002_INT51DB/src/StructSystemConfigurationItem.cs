@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace INT51DB
+namespace INT810D
 {
     /// <summary>
     /// Machine configuration record. Its field order and the fixed string sizes define the

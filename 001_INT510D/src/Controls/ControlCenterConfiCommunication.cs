@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
     /// <summary>
     /// Settings page for three serial ports. Ports 1 and 2 are kept in the local configuration and
@@ -213,7 +213,7 @@ namespace INT510D.Controls
         /// </summary>
         public void InitializeDesign()
         {
-            INT510_ImageDll.Class1 Image = new INT510_ImageDll.Class1();
+            INT810_ImageDll.Class1 Image = new INT810_ImageDll.Class1();
 
             if (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
             {

@@ -4,17 +4,17 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Runtime;
 
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
     public partial class ControlCenterConfiOption : UserControl
     {
-        private INT510D.Forms.FormMenu m_ParentForm;
+        private INT810D.Forms.FormMenu m_ParentForm;
 
         /// <summary>
         /// ParentForm must be assigned before InitializeDesign, which reads the language through
         /// ParentForm.ParentForm. A null parent makes construction throw.
         /// </summary>
-        public ControlCenterConfiOption(INT510D.Forms.FormMenu parent)
+        public ControlCenterConfiOption(INT810D.Forms.FormMenu parent)
         {
             InitializeComponent();
             ParentForm = parent;
@@ -26,7 +26,7 @@ namespace INT510D.Controls
         /// <summary>
         /// 본 Form을 생성시킨 Parent Form
         /// </summary>
-        public INT510D.Forms.FormMenu ParentForm
+        public INT810D.Forms.FormMenu ParentForm
         {
             get { return m_ParentForm; }
             private set { m_ParentForm = value; }
@@ -35,8 +35,8 @@ namespace INT510D.Controls
 
         public void InitializeDesign()
         {
-            INT510_ImageDll.Class1 INT510ImageDll;
-            INT510ImageDll = new INT510_ImageDll.Class1();
+            INT810_ImageDll.Class1 INT510ImageDll;
+            INT510ImageDll = new INT810_ImageDll.Class1();
             if (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
             {
                 return;
@@ -90,7 +90,7 @@ namespace INT510D.Controls
         {
             string StrCmdData = "";
 
-            INT510D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT510D.DialogForms.DialogFormNumKeyPad(this.labelPassAlarmCount.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            INT810D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelPassAlarmCount.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (numberKeyPad.ShowDialog() == DialogResult.OK)
             {
                 // Values outside 0–9999 (four digits) show a range message and return. Then
@@ -118,7 +118,7 @@ namespace INT510D.Controls
         {
             string StrCmdData = "";
 
-            INT510D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT510D.DialogForms.DialogFormNumKeyPad(this.labelDrainConveyorDelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            INT810D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelDrainConveyorDelayTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (numberKeyPad.ShowDialog() == DialogResult.OK)
             {
                 // Same 0–9999 rule and rejection path as the pass alarm count.
@@ -140,7 +140,7 @@ namespace INT510D.Controls
         {
             string StrCmdData = "";
 
-            INT510D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT510D.DialogForms.DialogFormNumKeyPad(this.labelDrainConveyorRunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
+            INT810D.DialogForms.DialogFormNumKeyPad numberKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelDrainConveyorRunTime.Text, 4, 0, false, ParentForm.ParentForm.SystemConfig.Language);
             if (numberKeyPad.ShowDialog() == DialogResult.OK)
             {
                 // Same 0–9999 rule and rejection path as the pass alarm count.

@@ -6,11 +6,11 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using INT510D.Forms;
-using INT510D.DialogForms;
+using INT810D.Forms;
+using INT810D.DialogForms;
 using CalnoRix;
 
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
     public partial class ControlCenterSystemServoMotor : UserControl
     {
@@ -43,7 +43,7 @@ namespace INT510D.Controls
 
         public void InitializeDesign()
         {
-            INT510_ImageDll.Class1 image = new INT510_ImageDll.Class1();
+            INT810_ImageDll.Class1 image = new INT810_ImageDll.Class1();
         }
         
         private void DefaultSetting()

@@ -1,6 +1,6 @@
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
-    using INT510_ImageDll;
+    using INT810_ImageDll;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,4 +1,4 @@
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
     partial class ControlMainDisplayFunction2
     {

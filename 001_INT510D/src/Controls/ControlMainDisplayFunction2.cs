@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace INT510D.Controls
+namespace INT810D.Controls
 {
     public partial class ControlMainDisplayFunction2 : UserControl
     {
@@ -50,7 +50,7 @@ namespace INT510D.Controls
 
         public void InitializeDesign()
         {
-            new INT510_ImageDll.Class1();
+            new INT810_ImageDll.Class1();
         }
 
         private void DefaultSetting()

@@ -6,13 +6,13 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using CalnoRix;
-using INT51DB.DataStore;
-using INT51DB.Forms;
-using INT51DB.DataModule.BasicDevice;
+using INT810D.DataStore;
+using INT810D.Forms;
+using INT810D.DataModule.BasicDevice;
 using System.IO;
-using INT51DB.DialogForms;
+using INT810D.DialogForms;
 
-namespace INT51DB.Controls
+namespace INT810D.Controls
 {
     public class ControlCenterBasicDataBackup : UserControl
     {
@@ -45,7 +45,7 @@ namespace INT51DB.Controls
         #region Public Functions
         public void InitializeDesign()
         {
-            INT51DB_ImageDll.Class1 resourceDll = new INT51DB_ImageDll.Class1();
+            INT810_ImageDll.Class1 resourceDll = new INT810_ImageDll.Class1();
 
             switch (ParentForm.ParentForm.SystemConfig.Language)
             {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 
 
-namespace INT51DB.Controls
+namespace INT810D.Controls
 {
     /// <summary>
     /// Placeholder user screen that shows only a static label and has no editable values.

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using CalnoRix;
 
-namespace INT51DB.Controls
+namespace INT810D.Controls
 {
 	/// <summary>
 	/// This is the judgment settings screen. It shows one product's filter, delay, judgment count,
@@ -591,7 +591,7 @@ namespace INT51DB.Controls
 
 		public void InitializeDesign()
 		{
-			INT51DB_ImageDll.Class1 dllImage = new INT51DB_ImageDll.Class1();
+			INT810_ImageDll.Class1 dllImage = new INT810_ImageDll.Class1();
 			if (this.ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English) {
 				return;
 			}
@@ -786,13 +786,13 @@ namespace INT51DB.Controls
 		private void labelProductNo_Click(object sender, EventArgs e)
 		{
 			string _answer = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelProductNo.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelProductNo.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				// Product numbers run from 1 to 1000. Files are indexed from 0, so the number is
 				// always used as SelectedProductNo - 1.
 				if (dlgKeyPad.doubleValue < 1 || dlgKeyPad.doubleValue > 1000) {
 					_answer = "1~1000";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -811,14 +811,14 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelFilter.Text, 2, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelFilter.Text, 2, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				// A value out of range only shows the allowed range and returns. The label, the
 				// item, the board and the file all keep their previous values.
 				if (dlgKeyPad.doubleValue < 1 || dlgKeyPad.doubleValue > 16) {
 					//無効な入力、前値を復元
 					_answer = "1~16";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -837,12 +837,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelDownDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelDownDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.IntValue < 0 || dlgKeyPad.IntValue > 9999) {
 					//無効な入力、前値を復元
 					_answer = "0~9999";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -858,12 +858,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelJudgmentDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelJudgmentDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.doubleValue < 0 || dlgKeyPad.doubleValue > 9999) {
 					//無効な入力、前値を復元
 					_answer = "0~9999";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -879,12 +879,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelUpDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelUpDelayTime.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.IntValue < 0 || dlgKeyPad.IntValue > 9999) {
 					//無効な入力、前値を復元
 					_answer = "0~9999";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -900,12 +900,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelJudgmentCount.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelJudgmentCount.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.doubleValue < 1 || dlgKeyPad.doubleValue > 20) {
 					//無効な入力、前値を復元
 					_answer = "1~20";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -924,12 +924,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelFeedSpeed.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelFeedSpeed.Text, 4, 0, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.doubleValue < 1 || dlgKeyPad.doubleValue > 120) {
 					//無効な入力、前値を復元
 					_answer = "1~120";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}
@@ -945,12 +945,12 @@ namespace INT51DB.Controls
 		{
 			string _answer = "";
 			string _sendData = "";
-			INT51DB.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT51DB.DialogForms.DialogFormNumKeyPad(this.labelDynamicCorrection.Text, 7, 6, false, this.ParentForm.ParentForm.SystemConfig.Language);
+			INT810D.DialogForms.DialogFormNumKeyPad dlgKeyPad = new INT810D.DialogForms.DialogFormNumKeyPad(this.labelDynamicCorrection.Text, 7, 6, false, this.ParentForm.ParentForm.SystemConfig.Language);
 			if (dlgKeyPad.ShowDialog() == DialogResult.OK) {
 				if (dlgKeyPad.doubleValue < 0.5 || dlgKeyPad.doubleValue > 2.0) {
 					//無効な入力、前値を復元
 					_answer = "0.500000~2.000000";
-					INT51DB.DialogForms.DialogFormMessage dlgConfirm = new INT51DB.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
+					INT810D.DialogForms.DialogFormMessage dlgConfirm = new INT810D.DialogForms.DialogFormMessage(1, this.ParentForm.ParentForm.SystemConfig.Language, _answer);
 					dlgConfirm.ShowDialog();
 					return;
 				}

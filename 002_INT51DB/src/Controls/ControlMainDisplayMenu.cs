@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using INT51DB.Forms;
-using INT51DB.DialogForms;
+using INT810D.Forms;
+using INT810D.DialogForms;
 
 
-namespace INT51DB.Controls
+namespace INT810D.Controls
 {
 	/// <summary>
 	/// Operator panel for the two sorters' mode, delay and run times and the up and down delays.
@@ -15,7 +15,7 @@ namespace INT51DB.Controls
 	/// </summary>
 	public class ControlMainDisplayMenu : System.Windows.Forms.UserControl
 	{
-        private INT51DB.Forms.FormMainDisplay m_ParentForm = null;
+        private INT810D.Forms.FormMainDisplay m_ParentForm = null;
         
 		private System.ComponentModel.IContainer components;
         public CalnoRix.SmartLabel labelSorterADelayTime;
@@ -39,7 +39,7 @@ namespace INT51DB.Controls
         /// Order matters: the combos exist only after InitializeComponent, and InitializeDesign
         /// reads the language through ParentForm, so the parent must be stored before it is called.
         /// </summary>
-        public ControlMainDisplayMenu(INT51DB.Forms.FormMainDisplay parent)
+        public ControlMainDisplayMenu(INT810D.Forms.FormMainDisplay parent)
 		{
             InitializeComponent();
             ParentForm = parent;
@@ -51,7 +51,7 @@ namespace INT51DB.Controls
 
         #region 속성 정의
         //------------------------------------------------------------------//
-        public INT51DB.Forms.FormMainDisplay ParentForm
+        public INT810D.Forms.FormMainDisplay ParentForm
         {
             set { m_ParentForm = value; }
             get { return (m_ParentForm); }
@@ -63,7 +63,7 @@ namespace INT51DB.Controls
         /// </summary>
         public void InitializeDesign()
         {	
-            INT51DB_ImageDll.Class1 DLL = new INT51DB_ImageDll.Class1();
+            INT810_ImageDll.Class1 DLL = new INT810_ImageDll.Class1();
             if (ParentForm.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
             {   // 영어
                 return;      

@@ -2,9 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DataStore ;
-using INT51DB.Forms;
+using INT810D.Forms;
 
-namespace INT51DB.Controls.CenterConfiguration 
+namespace INT810D.Controls.CenterConfiguration 
 {
     /// <summary>
     /// Panel holding only a frame, 710 by 415. Its constructor takes no FormMenu, so it has no link

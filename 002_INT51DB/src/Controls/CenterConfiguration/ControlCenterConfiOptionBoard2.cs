@@ -6,7 +6,7 @@ using DataStore;
 
 
 
-namespace INT51DB.Controls.CenterConfiguration
+namespace INT810D.Controls.CenterConfiguration
 {
     /// <summary>
     /// Placeholder panel for the option board. It holds only one empty rounded group box filling
