@@ -966,3 +966,272 @@ namespace INT810D
 		}
 	}
 }
+
+namespace DataStore
+{
+	// 計量データ
+	/// <summary>
+	/// One reading from the weighing board and the counts of the current product. Weight is the
+	/// value, WeightString the digits without the point as they came from the board; the totals
+	/// and the ratios are computed from the four counts.
+	/// </summary>
+	public class WeightData
+	{
+		// コンストラクタ
+		public WeightData()
+		{
+			WeightString = "0";
+			ADCValue = "0";
+		}
+
+		// 重量
+		private double m_Weight;
+		public double Weight
+		{
+			get{return m_Weight;}
+			set{m_Weight = value;}
+		}
+		// 重量（小数点なしの数字列）
+		private string m_WeightString;
+		public string WeightString
+		{
+			get{return m_WeightString;}
+			set{m_WeightString = value;}
+		}
+		// 重量状態
+		private WeightStatus m_Status;
+		public WeightStatus Status
+		{
+			get{return m_Status;}
+			set{m_Status = value;}
+		}
+		// 判定
+		private JudgmentStatus m_JudgmentStatus;
+		public JudgmentStatus JudgmentStatus
+		{
+			get{return m_JudgmentStatus;}
+			set{m_JudgmentStatus = value;}
+		}
+		// ADC値
+		private string m_ADCValue;
+		public string ADCValue
+		{
+			get{return m_ADCValue;}
+			set{m_ADCValue = value;}
+		}
+		// アンダー数
+		private int m_UnderCount;
+		public int UnderCount
+		{
+			get{return m_UnderCount;}
+			set{m_UnderCount = value;}
+		}
+		// 合格数
+		private int m_PassCount;
+		public int PassCount
+		{
+			get{return m_PassCount;}
+			set{m_PassCount = value;}
+		}
+		// オーバー数
+		private int m_OverCount;
+		public int OverCount
+		{
+			get{return m_OverCount;}
+			set{m_OverCount = value;}
+		}
+		// 外部NG数
+		private int m_ExNGCount;
+		public int ExNGCount
+		{
+			get{return m_ExNGCount;}
+			set{m_ExNGCount = value;}
+		}
+		// 合計数
+		public int TotalCount
+		{
+			get{return UnderCount + PassCount + OverCount + ExNGCount;}
+		}
+		// 比率（合計数に対する％）
+		public string UnderRatio
+		{
+			get{return Ratio(UnderCount);}
+		}
+		public string PassRatio
+		{
+			get{return Ratio(PassCount);}
+		}
+		public string OverRatio
+		{
+			get{return Ratio(OverCount);}
+		}
+		// 警報
+		private bool m_IsEntrySensor1Error;
+		public bool IsEntrySensor1Error
+		{
+			get{return m_IsEntrySensor1Error;}
+			set{m_IsEntrySensor1Error = value;}
+		}
+		private bool m_IsEntrySensor2Error;
+		public bool IsEntrySensor2Error
+		{
+			get{return m_IsEntrySensor2Error;}
+			set{m_IsEntrySensor2Error = value;}
+		}
+		private bool m_IsDrainSensorError;
+		public bool IsDrainSensorError
+		{
+			get{return m_IsDrainSensorError;}
+			set{m_IsDrainSensorError = value;}
+		}
+		private bool m_IsPressureSensingError;
+		public bool IsPressureSensingError
+		{
+			get{return m_IsPressureSensingError;}
+			set{m_IsPressureSensingError = value;}
+		}
+		private bool m_IsMetalError;
+		public bool IsMetalError
+		{
+			get{return m_IsMetalError;}
+			set{m_IsMetalError = value;}
+		}
+		private bool m_IsServoOff;
+		public bool IsServoOff
+		{
+			get{return m_IsServoOff;}
+			set{m_IsServoOff = value;}
+		}
+		private bool m_IsServoAlarm;
+		public bool IsServoAlarm
+		{
+			get{return m_IsServoAlarm;}
+			set{m_IsServoAlarm = value;}
+		}
+		private bool m_IsServoTorqueError;
+		public bool IsServoTorqueError
+		{
+			get{return m_IsServoTorqueError;}
+			set{m_IsServoTorqueError = value;}
+		}
+		private bool m_IsLoadCellError;
+		public bool IsLoadCellError
+		{
+			get{return m_IsLoadCellError;}
+			set{m_IsLoadCellError = value;}
+		}
+		private bool m_IsInverterError;
+		public bool IsInverterError
+		{
+			get{return m_IsInverterError;}
+			set{m_IsInverterError = value;}
+		}
+
+		// カウンタクリア
+		public void ClearCount()
+		{
+			UnderCount = 0;
+			PassCount = 0;
+			OverCount = 0;
+			ExNGCount = 0;
+		}
+
+		/// <summary>
+		/// The share of the total, in percent with two decimals, e.g. 1 of 3 gives "33.33%"; with
+		/// no count yet it is "0.00%".
+		/// </summary>
+		private string Ratio(int count)
+		{
+			if (TotalCount == 0)
+				return "0.00%";
+			return System.String.Format("{0:F2}%", count * 100.0 / TotalCount);
+		}
+	}
+
+	// 製品項目
+	/// <summary>
+	/// The product as the screens edit it; the ranges are the digit strings of StructProductItem
+	/// (no decimal point), and the deviations are the under and over limits less the pass weight.
+	/// </summary>
+	public class ProductItem
+	{
+		// コンストラクタ
+		public ProductItem()
+		{
+			// The ranges are digits without the point: with one decimal place, under 95.0,
+			// pass 100.0, over 105.0 and no tare.
+			Number		= 1;
+			Name		= "";
+			LotNo		= "";
+			UnderRange	= "950";
+			PassRange	= "1000";
+			OverRange	= "1050";
+			TareRange	= "0";
+		}
+
+		// 製品番号
+		private int m_Number;
+		public int Number
+		{
+			get{return m_Number;}
+			set{m_Number = value;}
+		}
+		// 製品名
+		private string m_Name;
+		public string Name
+		{
+			get{return m_Name;}
+			set{m_Name = value;}
+		}
+		// ロット番号
+		private string m_LotNo;
+		public string LotNo
+		{
+			get{return m_LotNo;}
+			set{m_LotNo = value;}
+		}
+		// アンダー
+		private string m_UnderRange;
+		public string UnderRange
+		{
+			get{return m_UnderRange;}
+			set{m_UnderRange = value;}
+		}
+		// 合格（基準重量）
+		private string m_PassRange;
+		public string PassRange
+		{
+			get{return m_PassRange;}
+			set{m_PassRange = value;}
+		}
+		// オーバー
+		private string m_OverRange;
+		public string OverRange
+		{
+			get{return m_OverRange;}
+			set{m_OverRange = value;}
+		}
+		// 風袋
+		private string m_TareRange;
+		public string TareRange
+		{
+			get{return m_TareRange;}
+			set{m_TareRange = value;}
+		}
+		// 基準重量（整数）
+		public int PassRangeInt
+		{
+			get{return int.Parse(PassRange);}
+		}
+		// アンダー偏差（負の値）: under 950, pass 1000 give -50
+		public int UnderRangDeviation
+		{
+			get{return int.Parse(UnderRange) - PassRangeInt;}
+		}
+		// オーバー偏差: over 1050, pass 1000 give 50
+		public int OverRangeDeviation
+		{
+			get{return int.Parse(OverRange) - PassRangeInt;}
+		}
+	}
+}
