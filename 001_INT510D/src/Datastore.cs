@@ -54,6 +54,7 @@ namespace DataStore
             DisplayStartList,
             DisplayMenu,
             DisplayFunction1,
+            NULL
         }
         #endregion
 

@@ -97,7 +97,7 @@ namespace INT810D.Controls
                 // neither the label, the stored parameter nor the main board changes.
                 if (numberKeyPad.doubleValue < 0 || numberKeyPad.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.DialogMessageKinds.MoreThanRange, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     dialogFormMessage.Location = new Point(167, 207);
                     dialogFormMessage.ShowDialog();
                     return;
@@ -124,7 +124,7 @@ namespace INT810D.Controls
                 // Same 0–9999 rule and rejection path as the pass alarm count.
                 if (numberKeyPad.doubleValue < 0 || numberKeyPad.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.DialogMessageKinds.MoreThanRange, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     dialogFormMessage.ShowDialog();
                     return;
                 }
@@ -146,7 +146,7 @@ namespace INT810D.Controls
                 // Same 0–9999 rule and rejection path as the pass alarm count.
                 if (numberKeyPad.doubleValue < 0 || numberKeyPad.doubleValue > 9999)
                 {
-                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(DialogForms.DialogFormMessage.DialogMessageKinds.MoreThanRange, ParentForm.ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage dialogFormMessage = new DialogForms.DialogFormMessage(1, ParentForm.ParentForm.SystemConfig.Language);
                     dialogFormMessage.ShowDialog();
                     return;
                 }

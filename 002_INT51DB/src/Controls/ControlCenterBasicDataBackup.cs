@@ -6,9 +6,8 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using CalnoRix;
-using INT810D.DataStore;
+using DataStore;
 using INT810D.Forms;
-using INT810D.DataModule.BasicDevice;
 using System.IO;
 using INT810D.DialogForms;
 
@@ -53,7 +52,7 @@ namespace INT810D.Controls
                     break;
                 case LanguageID.Chinese:
                     break;
-                case LanguageID.Korea:
+                case LanguageID.Korean:
                     break;
             }
         }
@@ -324,7 +323,7 @@ namespace INT810D.Controls
             this.smartGroupBox1.Location = new System.Drawing.Point(0, 0);
             this.smartGroupBox1.Name = "smartGroupBox1";
             this.smartGroupBox1.RoundRadius = 10;
-            this.smartGroupBox1.Size = new System.Drawing.Size(710, 470);
+            this.smartGroupBox1.Size = new System.Drawing.Size(710, 415);
             this.smartGroupBox1.TabIndex = 173;
             this.smartGroupBox1.TextColor = System.Drawing.Color.Black;
             // 
@@ -444,7 +443,7 @@ namespace INT810D.Controls
             this.BackColor = System.Drawing.Color.FromArgb(46, 46, 46);
             this.Controls.Add(this.smartGroupBox1);
             this.Name = "ControlCenterBasicDataBackup";
-            this.Size = new System.Drawing.Size(710, 470);
+            this.Size = new System.Drawing.Size(710, 415);
             this.smartGroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

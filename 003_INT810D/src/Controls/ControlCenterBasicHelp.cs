@@ -8,7 +8,6 @@ namespace INT810D.Controls
     using INT810D;
     using INT810D.Forms;
     using DataStore;
-    using CalnoRixCommon;
 
     public partial class ControlCenterBasicHelp : UserControl
     {

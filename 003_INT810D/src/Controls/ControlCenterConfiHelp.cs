@@ -6,7 +6,6 @@ using CalnoRix;
 using INT810D.Forms;
 using DataStore;
 using INT810_ImageDll;
-using CalnoRixCommon;
 using System.Resources;
 
 namespace INT810D.Controls

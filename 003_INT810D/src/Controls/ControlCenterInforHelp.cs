@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DataStore;
-using Config;
 using CalnoRix;
 using INT810_ImageDll;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CalnoRix;
 
 using System.Text;
-using CalnoRixCommon;
 using INT810_ImageDll;
 
 using INT810D.Forms;

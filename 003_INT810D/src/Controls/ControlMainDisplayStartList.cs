@@ -339,7 +339,7 @@ namespace INT810D.Controls
             // it has no year.
             _strTime = string.Format("{0:MM-dd HH:mm:ss}", DateTime.Now);
             _strWeight = Helper.DoubleToString(data.Weight, ParentForm.ParentForm.SystemConfig.DecimalPlaces);
-            _strJudgment = data.JudgmentStatus;
+            _strJudgment = data.JudgmentStatus.ToString();
 
             // Columns are fixed-width, right-aligned padding inside one string, so they line up
             // under the header labels only while the widths and the list font stay as they are.

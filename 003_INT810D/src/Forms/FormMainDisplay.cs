@@ -576,7 +576,7 @@ namespace INT810D.Forms
             UpdateDisplayAlarmView(data);
 
             //분류버튼이 안들어왔을때는 return 
-            if (data.JudgmentStatus == DataStore.JudgmentStatus.NULL)
+            if (data.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }
@@ -664,7 +664,7 @@ namespace INT810D.Forms
                     if (CurrentDisplay != DataStore.MainDisplayStore.DisplayMenu)
                     {
                         CurrentDisplay = DataStore.MainDisplayStore.DisplayMenu;
-                        MainDisplayMenu.DisplayRefresh(ParentForm.CurrentSystemStatus.CurrentUser.Group);
+                        MainDisplayMenu.DisplayRefresh(ParentForm.CurrentSystemStatus);
                         MainDisplayMenu.BringToFront();
                     }
                 }

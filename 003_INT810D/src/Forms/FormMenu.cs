@@ -476,6 +476,17 @@ namespace INT810D.Forms
         }
 
         /// <summary>
+        /// 현재 화면을 메뉴 폼의 제목에 표시
+        /// </summary>
+        /// <param name="status"></param>
+        public void DisplayTitleRoot(SystemStatus status)
+        {
+            // The pages call it from DisplayRefresh, after they set CurrentDisplay to themselves.
+            if (this.Text != status.CurrentDisplay.ToString())
+                this.Text = status.CurrentDisplay.ToString();
+        }
+
+        /// <summary>
         /// 메뉴버튼을 누를 때 Display 상황을 전환하기위한 메서드
         /// </summary>
         /// <param name="menu"></param>
@@ -780,7 +791,7 @@ namespace INT810D.Forms
             // never appears with old values. The page switch goes through Owner cast to FormMain,
             // not ParentForm.
             this.ParentForm.ChildFormMainDisplay.DisplayRefresh(this.ParentForm.CurrentSystemStatus);
-            (this.Owner as FormMain).smartForm.Show((int)DataStore.FormPage.Main);
+            (this.Owner as FormMain).smartForm.Show((int)DataStore.FormStore.FormMainDisplay);
         }
         #endregion
 
