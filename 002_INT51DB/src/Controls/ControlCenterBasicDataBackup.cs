@@ -6,13 +6,12 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using CalnoRix;
-using INT51DB.DataStore;
-using INT51DB.Forms;
-using INT51DB.DataModule.BasicDevice;
+using DataStore;
+using INT810D.Forms;
 using System.IO;
-using INT51DB.DialogForms;
+using INT810D.DialogForms;
 
-namespace INT51DB.Controls
+namespace INT810D.Controls
 {
     public class ControlCenterBasicDataBackup : UserControl
     {
@@ -45,7 +44,7 @@ namespace INT51DB.Controls
         #region Public Functions
         public void InitializeDesign()
         {
-            INT51DB_ImageDll.Class1 resourceDll = new INT51DB_ImageDll.Class1();
+            INT810_ImageDll.Class1 resourceDll = new INT810_ImageDll.Class1();
 
             switch (ParentForm.ParentForm.SystemConfig.Language)
             {
@@ -53,7 +52,7 @@ namespace INT51DB.Controls
                     break;
                 case LanguageID.Chinese:
                     break;
-                case LanguageID.Korea:
+                case LanguageID.Korean:
                     break;
             }
         }
@@ -324,7 +323,7 @@ namespace INT51DB.Controls
             this.smartGroupBox1.Location = new System.Drawing.Point(0, 0);
             this.smartGroupBox1.Name = "smartGroupBox1";
             this.smartGroupBox1.RoundRadius = 10;
-            this.smartGroupBox1.Size = new System.Drawing.Size(710, 470);
+            this.smartGroupBox1.Size = new System.Drawing.Size(710, 415);
             this.smartGroupBox1.TabIndex = 173;
             this.smartGroupBox1.TextColor = System.Drawing.Color.Black;
             // 
@@ -444,7 +443,7 @@ namespace INT51DB.Controls
             this.BackColor = System.Drawing.Color.FromArgb(46, 46, 46);
             this.Controls.Add(this.smartGroupBox1);
             this.Name = "ControlCenterBasicDataBackup";
-            this.Size = new System.Drawing.Size(710, 470);
+            this.Size = new System.Drawing.Size(710, 415);
             this.smartGroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
