@@ -4,7 +4,7 @@ NUGET_PACKAGES ?= $(HOME)/.nuget/packages
 XUNIT := $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 RUN := LD_PRELOAD=$(CURDIR)/stubs/bin/libptyshim.so MONO_IOMAP=all
 
-.PHONY: build test
+.PHONY: build test start
 
 build:
 	dotnet build INT810D.slnx
@@ -14,3 +14,8 @@ build:
 test: build
 	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono examples/bin/Debug/net48/HardwareExample.exe
 	$(RUN) xvfb-run -a -s "-screen 0 1024x768x24" mono $(XUNIT) tests/bin/Debug/net48/Tests.dll -noshadow
+
+# Builds, then runs the program in run/ against the board stand-in and the print files
+# (stubs/Board/start.sh); the stand-ins stop when the program exits.
+start: build
+	stubs/Board/start.sh
