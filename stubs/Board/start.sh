@@ -14,7 +14,7 @@ rm -f COM2 COM3 COM4 board
 [ -p board.ctl ] || mkfifo board.ctl
 
 pids=()
-trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+trap 'kill "${pids[@]}" 2>/dev/null; wait' EXIT
 socat pty,raw,echo=0,link=COM2 pty,raw,echo=0,link=board & pids+=($!)
 for port in COM3 COM4; do
     socat -u pty,raw,echo=0,link=$port OPEN:$port.txt,creat,append & pids+=($!)
