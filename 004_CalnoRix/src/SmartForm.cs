@@ -45,6 +45,12 @@ namespace CalnoRix
         private Dictionary<int, Form> m_ChildForms = new Dictionary<int, Form>();
         #endregion
 
+        public SmartForm()
+        {
+            // The LCD is dark where no background picture is set.
+            BackColor = Color.Black;
+        }
+
         #region Outer Interface Methods
         public bool CenterLocation
         {
@@ -142,11 +148,20 @@ namespace CalnoRix
                 {
                     image = ((SmartGroupBox)back).Image;
                 }
-                if (image == null)
+                if (back == null)
                 {
                     continue;
                 }
                 Point offset = control.PointToClient(back.PointToScreen(Point.Empty));
+                if (image == null)
+                {
+                    // Without its picture the back shows its own colour, as it does itself.
+                    using (SolidBrush brush = new SolidBrush(back.BackColor))
+                    {
+                        graphics.FillRectangle(brush, new Rectangle(offset, back.Size));
+                    }
+                    continue;
+                }
                 graphics.DrawImage(image, offset.X, offset.Y, image.Width, image.Height);
             }
         }

@@ -6,7 +6,7 @@ namespace INT810_ImageDll
 {
     public class Class1
     {
-        private static readonly Bitmap Blank = new Bitmap(1, 1);
+        private static readonly Bitmap Blank = BlankImage();
 
         /// <summary>
         /// The names of the images, as the screens ask for them.
@@ -272,6 +272,17 @@ namespace INT810_ImageDll
         /// <summary>
         /// Returns the image of that name: a blank placeholder. The callers copy it with new Bitmap.
         /// </summary>
+        private static Bitmap BlankImage()
+        {
+            // Plain grey, stretched by the controls: the art's place stays visible.
+            Bitmap image = new Bitmap(16, 16);
+            using (Graphics graphics = Graphics.FromImage(image))
+            {
+                graphics.Clear(Color.Gray);
+            }
+            return image;
+        }
+
         public Image GetImage(ButtonImages name)
         {
             return Blank;
