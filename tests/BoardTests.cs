@@ -12,7 +12,7 @@ namespace Tests
     // reads back, judges against and reports.
     public class BoardTests
     {
-        private static Process StartBoard(string path)
+        internal static Process StartBoard(string path)
         {
             Process board = Process.Start(new ProcessStartInfo("mono",
                 Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Board.exe") + " " + path)
@@ -58,9 +58,10 @@ namespace Tests
                 uart.StartRead(SmartUART.BUADRATE.CBR_115200, 0);
                 try
                 {
-                    Assert.Equal("Pw002002ACK", Ask(uart, "Pw0020020000950"));
+                    // Under, pass and over alike: samples fall on both sides of them.
+                    Assert.Equal("Pw002002ACK", Ask(uart, "Pw0020020001000"));
                     Assert.Equal("Pw002003ACK", Ask(uart, "Pw0020030001000"));
-                    Assert.Equal("Pw002004ACK", Ask(uart, "Pw0020040001050"));
+                    Assert.Equal("Pw002004ACK", Ask(uart, "Pw0020040001000"));
                     Assert.Equal("Pr0020030001000", Ask(uart, "Pr002003"));
                     Assert.Equal("Pr0036011000000", Ask(uart, "Pr003601"));
                     Assert.Equal("Pr002005NAK", Ask(uart, "Pr002005"));
@@ -83,7 +84,7 @@ namespace Tests
                         string sample = Next(uart);
                         Assert.Matches("^SJs[upo][-0-9]{7}[0-9]{7}0000100000$", sample);
                         int grams = int.Parse(sample.Substring(4, 7));
-                        Assert.Equal(grams < 950 ? "su" : grams > 1050 ? "so" : "sp", sample.Substring(2, 2));
+                        Assert.Equal(grams < 1000 ? "su" : grams > 1000 ? "so" : "sp", sample.Substring(2, 2));
                     }
                     Assert.Equal("Cbt0ACK", Ask(uart, "Cbt0"));
                     Assert.Equal("SE0", Next(uart));

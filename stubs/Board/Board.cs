@@ -188,12 +188,13 @@ namespace Board
             }
         }
 
-        // One product on the belt: around the pass weight, spread a little wider than the limits.
+        // One product on the belt: around the pass weight, as far either way as the limits are
+        // apart, so that about half pass and a quarter each are under and over.
         private static void Sample()
         {
             int under = Value("2002");
             int over = Value("2004");
-            int spread = Math.Max(over - under, 10) * 6 / 10;
+            int spread = Math.Max(over - under, 10);
             int product = Value("2003") + random.Next(-spread, spread + 1);
             int weight = load - zero + product;
             string judgment = weight < under ? "su" : weight > over ? "so" : "sp";
