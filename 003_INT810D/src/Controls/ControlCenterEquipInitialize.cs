@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+
+using DataStore;
+
+namespace INT810D.Controls
+{
+    /// <summary>
+    /// The Equipment menu's initialize page, opened by
+    /// FormMenu.DisplayBottomEquipment.
+    /// </summary>
+    public partial class ControlCenterEquipInitialize : UserControl
+    {
+        private Forms.FormMenu m_ParentForm;
+        /// <summary>
+        /// Hides Control.ParentForm with the FormMenu passed to the constructor.
+        /// </summary>
+        public new Forms.FormMenu ParentForm
+        {
+            get { return m_ParentForm; }
+            private set { m_ParentForm = value; }
+        }
+
+        public ControlCenterEquipInitialize(Forms.FormMenu parent)
+        {
+            InitializeComponent();
+
+            this.ParentForm = parent;
+        }
+
+        public void DisplayRefresh(UserGroup group)
+        {
+            // Marks this page as the current display before the main form switches the board's
+            // mode.
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DisplayStore.EquipInitialize;
+            ParentForm.ParentForm.SetDisplayMode(DisplayMode.Menu);
+        }
+    }
+}

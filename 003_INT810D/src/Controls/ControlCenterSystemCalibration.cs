@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+
+using DataStore;
+
+namespace INT810D.Controls
+{
+    /// <summary>
+    /// The System menu's calibration page, opened by
+    /// FormMenu.DisplayBottomSystem.
+    /// The board is put in Calibration mode while it shows.
+    /// </summary>
+    public partial class ControlCenterSystemCalibration : UserControl
+    {
+        private Forms.FormMenu m_ParentForm;
+        /// <summary>
+        /// Hides Control.ParentForm with the FormMenu passed to the constructor.
+        /// </summary>
+        public new Forms.FormMenu ParentForm
+        {
+            get { return m_ParentForm; }
+            private set { m_ParentForm = value; }
+        }
+
+        public ControlCenterSystemCalibration(Forms.FormMenu parent)
+        {
+            InitializeComponent();
+
+            this.ParentForm = parent;
+        }
+
+        public void DisplayRefresh(UserGroup group)
+        {
+            // Marks this page as the current display before the main form switches the board's
+            // mode.
+            ParentForm.ParentForm.CurrentSystemStatus.CurrentDisplay = DisplayStore.SystemCalibration;
+            ParentForm.ParentForm.SetDisplayMode(DisplayMode.Calibration);
+        }
+    }
+}
