@@ -1,0 +1,67 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalnoRix;
+using DataStore;
+using INT810D.Controls;
+using INT810D.Forms;
+using Xunit;
+
+namespace Tests
+{
+    // The menu as a user walks it: a side button shows its bottom bar with the Help page, a bar
+    // button opens its page and stays down, buttonMain goes back to the main screen.
+    public class MenuTests
+    {
+        // A click as the user's touch gives it: the button's own OnClick, then its handlers.
+        private static void Press(Control parent, string name)
+        {
+            Control button = parent.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        private static Control InFront(Form form, int x, int y)
+        {
+            return form.GetChildAtPoint(new Point(x, y), GetChildAtPointSkip.Invisible);
+        }
+
+        private static SmartButton.BUTSTATUS Status(Control bar, string name)
+        {
+            return ((SmartButton)bar.Controls[name]).ButtonStatus;
+        }
+
+        [Fact]
+        public void SideAndBarButtonsOpenTheirPagesAndMainReturns()
+        {
+            using (FormMain main = new FormMain())
+            {
+                FormMenu menu = main.ChildFormMenu;
+                main.CurrentSystemStatus.CurrentUser.Group = UserGroup.Level2Engineer;
+                main.smartForm.Show((int)FormStore.FormMenu);
+                menu.DisplayRefresh(main.CurrentSystemStatus);
+
+                Press(menu, "buttonSystem");
+                ControlBottomSystem bar = menu.Controls.OfType<ControlBottomSystem>().Single();
+                Assert.Same(bar, InFront(menu, 100, 440));
+                Assert.Same(menu.CenterSystemHelp, InFront(menu, 300, 200));
+                Assert.Equal(SmartButton.BUTSTATUS.DOWN, Status(bar, "buttonHelp"));
+
+                Press(bar, "buttonCalibration");
+                Assert.Same(menu.CenterSystemCalibration, InFront(menu, 300, 200));
+                Assert.Equal(DisplayStore.SystemCalibration, main.CurrentSystemStatus.CurrentDisplay);
+                Assert.Equal(SmartButton.BUTSTATUS.DOWN, Status(bar, "buttonCalibration"));
+                Assert.Equal(SmartButton.BUTSTATUS.UP, Status(bar, "buttonHelp"));
+
+                // A value the bar has no button for leaves every button up.
+                menu.DisplayBottomSystem(MenuBottomSystem.ServoMotor);
+                Assert.True(bar.Controls.OfType<SmartButton>().All(b => b.ButtonStatus == SmartButton.BUTSTATUS.UP));
+
+                Press(menu, "buttonMain");
+                Assert.True(main.ChildFormMainDisplay.Visible);
+                Assert.False(menu.Visible);
+            }
+        }
+    }
+}
