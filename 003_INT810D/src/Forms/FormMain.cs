@@ -195,8 +195,8 @@ namespace INT810D.Forms
         #region Initialize
         private void DefaultSetting()
         {
-            m_PathSystemFileFolder = Path.Combine(Application.StartupPath, "SystemFile") + Path.DirectorySeparatorChar;
-            m_PathDataBackupFolder = Path.Combine(Application.StartupPath, "DataBackup") + Path.DirectorySeparatorChar;
+            m_PathSystemFileFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SystemFile") + Path.DirectorySeparatorChar;
+            m_PathDataBackupFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataBackup") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(m_PathSystemFileFolder);
             Directory.CreateDirectory(m_PathDataBackupFolder);
 
