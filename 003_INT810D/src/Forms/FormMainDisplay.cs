@@ -23,6 +23,7 @@ namespace INT810D.Forms
         private Controls.ControlMainDisplayStartList MainDisplayStartList;
         public Controls.ControlMainDisplayMenu MainDisplayMenu;
         private Controls.ControlMainDisplayAlarm MainDisplayAlarm;
+        public Controls.ControlMainDisplayFunction2 MainDisplayFunction2;
 
 
         //**********************************************
@@ -122,6 +123,7 @@ namespace INT810D.Forms
             MainDisplayStartList = new Controls.ControlMainDisplayStartList(this);
             MainDisplayMenu = new Controls.ControlMainDisplayMenu(this);
             MainDisplayAlarm = new Controls.ControlMainDisplayAlarm();
+            MainDisplayFunction2 = new Controls.ControlMainDisplayFunction2(this);
             
             // The six panels share one spot under the weight area and overlap. The one brought to
             // front last is the one seen, and CurrentDisplay records which one that is.
@@ -132,6 +134,9 @@ namespace INT810D.Forms
             MainDisplayStartList.Location = new Point(0, 260);
             MainDisplayMenu.Location = new Point(0, 260);
             MainDisplayAlarm.Location = new Point(390, 60);
+            MainDisplayFunction2.Location = new Point(0, 260);
+            // The servo setup panel stays hidden until ControlMainDisplayFunction1 shows it.
+            MainDisplayFunction2.Visible = false;
 
             this.Controls.Add(MainDisplayStop);
             this.Controls.Add(MainDisplayStopDataStatistics);
@@ -140,6 +145,7 @@ namespace INT810D.Forms
             this.Controls.Add(MainDisplayStartList);
             this.Controls.Add(MainDisplayMenu);
             this.Controls.Add(MainDisplayAlarm);
+            this.Controls.Add(MainDisplayFunction2);
         }
 
         private void DefaultSetting()
@@ -312,6 +318,11 @@ namespace INT810D.Forms
             // parent form loads.
             buttonProductNo.Text = "**";
             ParentForm.TransferProductParameter(productNumber);
+        }
+
+        public void VisibleMenuButton(bool visible)
+        {
+            buttonMenu.Visible = visible;
         }
 
         public void RescaleControl()
