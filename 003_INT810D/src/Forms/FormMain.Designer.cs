@@ -13,6 +13,10 @@ namespace INT810D.Forms
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                CloseLinks();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -798,6 +798,14 @@ namespace INT810D.Forms
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
         {
+            CloseLinks();
+        }
+
+        /// <summary>
+        /// Closes the board link, the log and the user ports, on closing or disposing.
+        /// </summary>
+        private void CloseLinks()
+        {
             timerClock.Enabled = false;
             CloseSmartUartLink();
             smartFileCommunicationLog.Close();
