@@ -195,8 +195,8 @@ namespace INT810D.Forms
         #region Initialize
         private void DefaultSetting()
         {
-            m_PathSystemFileFolder = Path.Combine(Application.StartupPath, "SystemFile") + Path.DirectorySeparatorChar;
-            m_PathDataBackupFolder = Path.Combine(Application.StartupPath, "DataBackup") + Path.DirectorySeparatorChar;
+            m_PathSystemFileFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SystemFile") + Path.DirectorySeparatorChar;
+            m_PathDataBackupFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataBackup") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(m_PathSystemFileFolder);
             Directory.CreateDirectory(m_PathDataBackupFolder);
 
@@ -797,6 +797,14 @@ namespace INT810D.Forms
         }
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            CloseLinks();
+        }
+
+        /// <summary>
+        /// Closes the board link, the log and the user ports, on closing or disposing.
+        /// </summary>
+        private void CloseLinks()
         {
             timerClock.Enabled = false;
             CloseSmartUartLink();
