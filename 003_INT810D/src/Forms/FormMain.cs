@@ -343,7 +343,9 @@ namespace INT810D.Forms
             {
                 if (status == SmartUART.FRAMEDATAREADSTATUS.VALIDDATA)
                 {
-                    ReceiveData(frame);
+                    // Mono runs the link's Invoke on its receive thread: the frame is handled on
+                    // this form's thread, which owns the timers and the screens.
+                    BeginInvoke(new Action<string>(ReceiveData), frame);
                 }
                 frame = smartUART.ASCIIByteToStringReadFrame(ref status);
             }
