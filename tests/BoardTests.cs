@@ -3,13 +3,17 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using CalnoRix;
+using DataStore;
+using INT810D;
+using INT810D.Forms;
 using Xunit;
 
 namespace Tests
 {
-    // The board stand-in as the panel's own SmartUART meets it on COM2: what it is sent, it keeps,
-    // reads back, judges against and reports.
+    // The board stand-in on COM2, met by the panel's own SmartUART and by FormMain as Program
+    // starts it: what it is sent, it keeps, reads back, judges against and reports.
     public class BoardTests
     {
         internal static Process StartBoard(string path)
@@ -42,6 +46,18 @@ namespace Tests
             {
             }
             return answer;
+        }
+
+        // Pumps the form's messages, as its message loop would, until done.
+        private static void WaitFor(Func<bool> done, string what)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(clock.ElapsedMilliseconds < 5000, what);
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         [Fact]
@@ -93,6 +109,57 @@ namespace Tests
                 finally
                 {
                     uart.StopRead();
+                    board.Kill();
+                }
+            }
+        }
+
+        // The main screen's Zero, Start and Stop in a working folder whose COM2 is the board's.
+        [Fact]
+        public void MainScreenZeroesStartsJudgesSamplesAndStopsWithTheBoard()
+        {
+            string folder = Environment.CurrentDirectory;
+            using (PtyPair pty = new PtyPair("COM2", "board"))
+            using (Process board = StartBoard(pty.EndB))
+            {
+                Environment.CurrentDirectory = pty.Folder;
+                FormMain form = new FormMain();
+                try
+                {
+                    form.Show();
+                    FormMainDisplay display = form.ChildFormMainDisplay;
+                    Control weight = display.Controls.Find("labelWeight", true)[0];
+                    WaitFor(() => form.CurrentWeightData.WeightString != null, "no live weight");
+
+                    MainDisplayPanelTests.Press(display, "buttonZero");
+                    WaitFor(() => weight.Text == Helper.StringToDecimalPlaces("0", form.SystemConfig.DecimalPlaces), "not zeroed");
+
+                    int before = form.CurrentWeightData.TotalCount;
+                    MainDisplayPanelTests.Press(display, "pictureBoxStop");
+                    WaitFor(() => form.CurrentSystemStatus.Equipment == EquipmentStatus.Start, "not started");
+                    for (int sample = before + 1; sample <= before + 6; sample++)
+                    {
+                        WaitFor(() => form.CurrentWeightData.TotalCount >= sample, "no sample");
+                        int grams = int.Parse(form.CurrentWeightData.WeightString);
+                        JudgmentStatus judgment = grams < int.Parse(form.CurrentProductItem.UnderRange) ? JudgmentStatus.Under
+                            : grams > int.Parse(form.CurrentProductItem.OverRange) ? JudgmentStatus.Over : JudgmentStatus.Pass;
+                        Assert.Equal(judgment, form.CurrentWeightData.JudgmentStatus);
+                        Assert.Equal(Helper.DoubleToString(form.CurrentWeightData.Weight, form.SystemConfig.DecimalPlaces), weight.Text);
+                    }
+
+                    MainDisplayPanelTests.Press(display, "pictureBoxStart");
+                    WaitFor(() => form.CurrentSystemStatus.Equipment == EquipmentStatus.Stop, "not stopped");
+                    WaitFor(() => form.CurrentWeightData.JudgmentStatus == JudgmentStatus.Empty, "no live weight after stop");
+                    int stopped = form.CurrentWeightData.TotalCount;
+                    Stopwatch clock = Stopwatch.StartNew();
+                    WaitFor(() => clock.ElapsedMilliseconds > 1000, "");
+                    Assert.Equal(stopped, form.CurrentWeightData.TotalCount);
+                }
+                finally
+                {
+                    form.Close();
+                    form.Dispose();
+                    Environment.CurrentDirectory = folder;
                     board.Kill();
                 }
             }

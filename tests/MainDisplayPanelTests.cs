@@ -16,7 +16,7 @@ namespace Tests
     public class MainDisplayPanelTests
     {
         // A click as the user's touch gives it: the button's own OnClick, then its handlers.
-        private static void Press(Control parent, string name)
+        internal static void Press(Control parent, string name)
         {
             Control button = parent.Controls.Find(name, true)[0];
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
