@@ -172,7 +172,8 @@ namespace Board
                 Thread.Sleep(running ? 400 : 200);
                 lock (sync)
                 {
-                    if (random.Next(4) == 0)
+                    // The resting load creeps by one digit every few seconds.
+                    if (random.Next(20) == 0)
                     {
                         load += random.Next(2) * 2 - 1;
                     }
