@@ -15,12 +15,6 @@ namespace Tests
     // alarm list, and the Display button brings Start, Graph, List and Statistics to the front.
     public class MainDisplayPanelTests
     {
-        // A click as the user's touch gives it: the button's own OnClick, then its handlers.
-        internal static void Press(Control parent, string name)
-        {
-            Control button = parent.Controls.Find(name, true)[0];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
 
         // A frame from the board, handed to FormMain as its link does.
         private static void Receive(FormMain main, string frame)
@@ -45,7 +39,7 @@ namespace Tests
                 List<Control> front = new List<Control> { display.GetChildAtPoint(new Point(100, 300), GetChildAtPointSkip.Invisible) };
                 for (int i = 0; i < 4; i++)
                 {
-                    Press(display, "buttonDisplay");
+                    RunningProgram.Press(display, "buttonDisplay");
                     front.Add(display.GetChildAtPoint(new Point(100, 300), GetChildAtPointSkip.Invisible));
                 }
 

@@ -15,12 +15,6 @@ namespace Tests
     // button opens its page and stays down, buttonMain goes back to the main screen.
     public class MenuTests
     {
-        // A click as the user's touch gives it: the button's own OnClick, then its handlers.
-        private static void Press(Control parent, string name)
-        {
-            Control button = parent.Controls.Find(name, true)[0];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
 
         private static Control InFront(Form form, int x, int y)
         {
@@ -42,13 +36,13 @@ namespace Tests
                 main.smartForm.Show((int)FormStore.FormMenu);
                 menu.DisplayRefresh(main.CurrentSystemStatus);
 
-                Press(menu, "buttonSystem");
+                RunningProgram.Press(menu, "buttonSystem");
                 ControlBottomSystem bar = menu.Controls.OfType<ControlBottomSystem>().Single();
                 Assert.Same(bar, InFront(menu, 100, 440));
                 Assert.Same(menu.CenterSystemHelp, InFront(menu, 300, 200));
                 Assert.Equal(SmartButton.BUTSTATUS.DOWN, Status(bar, "buttonHelp"));
 
-                Press(bar, "buttonCalibration");
+                RunningProgram.Press(bar, "buttonCalibration");
                 Assert.Same(menu.CenterSystemCalibration, InFront(menu, 300, 200));
                 Assert.Equal(DisplayStore.SystemCalibration, main.CurrentSystemStatus.CurrentDisplay);
                 Assert.Equal(SmartButton.BUTSTATUS.DOWN, Status(bar, "buttonCalibration"));
@@ -58,7 +52,7 @@ namespace Tests
                 menu.DisplayBottomSystem(MenuBottomSystem.ServoMotor);
                 Assert.True(bar.Controls.OfType<SmartButton>().All(b => b.ButtonStatus == SmartButton.BUTSTATUS.UP));
 
-                Press(menu, "buttonMain");
+                RunningProgram.Press(menu, "buttonMain");
                 Assert.True(main.ChildFormMainDisplay.Visible);
                 Assert.False(menu.Visible);
             }

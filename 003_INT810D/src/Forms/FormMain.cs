@@ -56,7 +56,7 @@ namespace INT810D.Forms
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
             public String Direction;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 120)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 200)]
             public String Frame;
         }
 

@@ -378,7 +378,6 @@ namespace INT810D.Forms
             this.buttonPrint.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonPrint.TextVAlign = CalnoRix.SmartButton.TextVerAlign.Middle;
             this.buttonPrint.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonPrint.UpImage")));
-            this.buttonPrint.Visible = false;
             this.buttonPrint.Click += new System.EventHandler(this.buttonPrint_Click);
             // 
             // pictureBoxStart
@@ -489,7 +488,6 @@ namespace INT810D.Forms
             this.buttonUser.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonUser.TextVAlign = CalnoRix.SmartButton.TextVerAlign.Middle;
             this.buttonUser.UpImage = ((System.Drawing.Image)(resources.GetObject("buttonUser.UpImage")));
-            this.buttonUser.Visible = false;
             this.buttonUser.Click += new System.EventHandler(this.buttonUser_Click);
             // 
             // labelUserLevel
@@ -510,7 +508,6 @@ namespace INT810D.Forms
             this.labelUserLevel.Text = "Off";
             this.labelUserLevel.TextHAlign = CalnoRix.SmartLabel.TextHorAlign.Left;
             this.labelUserLevel.TextVAlign = CalnoRix.SmartLabel.TextVerAlign.Middle;
-            this.labelUserLevel.Visible = false;
             this.labelUserLevel.Wordwrap = false;
             // 
             // pictureBoxCh3

@@ -197,6 +197,8 @@ namespace INT810D.Forms
             {
                 labelUnit.Text =  ParentForm.SystemConfig.Unit;
             }
+
+            UpdateDisplayUser(ParentForm.CurrentSystemStatus);
          
             // Serial mode 0 hides the channel icon. Any other mode shows it.
             if (ParentForm.SystemConfig.Serial1Mode == 0)
