@@ -662,6 +662,7 @@ namespace INT810D.Controls
             SetProduct(this.ParentForm.ParentForm.CurrentProductItem);
 
             SetCount(this.ParentForm.ParentForm.CurrentWeightData);
+            UpdateDisplayUser(status);
 
         }
 
@@ -764,6 +765,8 @@ namespace INT810D.Controls
             string result;
             int decimalPlaces;
             int i;
+            int underDeviation;
+            int overDeviation;
             StringBuilder stringBuild = new StringBuilder();
 
             //   " ##.## "
@@ -826,13 +829,16 @@ namespace INT810D.Controls
                 // stored deviations stay the same. No range check is applied to the target in this
                 // mode.
                 case DataStore.WeightInputMode.Deviation:
+                    // The deviations are taken from the old target before it is replaced.
+                    underDeviation = this.ParentForm.ParentForm.CurrentProductItem.UnderRangDeviation;
+                    overDeviation = this.ParentForm.ParentForm.CurrentProductItem.OverRangeDeviation;
 
                     this.ParentForm.ParentForm.CurrentProductItem.PassRange =
                         dialog1.StringValue.Replace(".", "");
                     
                     // Example: target 1000 with an under deviation of -50 gives under 950. A
                     // result below zero is stored as "0".
-                    i = this.ParentForm.ParentForm.CurrentProductItem.PassRangeInt + this.ParentForm.ParentForm.CurrentProductItem.UnderRangDeviation;
+                    i = this.ParentForm.ParentForm.CurrentProductItem.PassRangeInt + underDeviation;
 
                     if (i < 0)
                     {
@@ -843,7 +849,7 @@ namespace INT810D.Controls
                         this.ParentForm.ParentForm.CurrentProductItem.UnderRange = i.ToString();
                     }
 
-                    i = this.ParentForm.ParentForm.CurrentProductItem.PassRangeInt + this.ParentForm.ParentForm.CurrentProductItem.OverRangeDeviation;
+                    i = this.ParentForm.ParentForm.CurrentProductItem.PassRangeInt + overDeviation;
 
                     // Example: target 1000 with an over deviation of 30 gives 1030. A result above
                     // 10000 makes the over limit equal to the target instead.

@@ -247,6 +247,7 @@ namespace INT810D.Controls
         {
             SetProduct(ParentForm.ParentForm.CurrentProductItem);
             SetCount(ParentForm.ParentForm.CurrentWeightData);
+            UpdateDisplayUser(status);
         }
         //----------------------------------------------------------------------
         // 多段ボタン「KG不足」ボタンクリック
@@ -340,6 +341,8 @@ namespace INT810D.Controls
             int limit = 0;
 
             int temp = 0;
+            int underDeviation = 0;
+            int overDeviation = 0;
             StringBuilder str2 = new StringBuilder();
 
             if (ParentForm.ParentForm.SystemConfig.DecimalPlaces == 0)
@@ -388,12 +391,14 @@ namespace INT810D.Controls
                         break;
 
                     case DataStore.WeightInputMode.Deviation:
-                        // Deviation mode has no range check on pass. PassRange is replaced first
-                        // so the sums below use the new pass.
+                        // Deviation mode has no range check on pass. The deviations are taken from
+                        // the old pass, then PassRange is replaced so the sums below use the new pass.
+                        underDeviation = ParentForm.ParentForm.CurrentProductItem.UnderRangDeviation;
+                        overDeviation = ParentForm.ParentForm.CurrentProductItem.OverRangeDeviation;
                         ParentForm.ParentForm.CurrentProductItem.PassRange = form.StringValue.Replace(".", "");
                         // Under is rebuilt as pass plus the stored under deviation in undotted
                         // units, e.g. 1000 + (-25) = 975, which is 97.5 with one decimal place.
-                        temp = ParentForm.ParentForm.CurrentProductItem.PassRangeInt + ParentForm.ParentForm.CurrentProductItem.UnderRangDeviation;
+                        temp = ParentForm.ParentForm.CurrentProductItem.PassRangeInt + underDeviation;
                         // A negative sum is stored as "0" rather than as a negative limit.
                         if (temp < 0)
                         {
@@ -404,7 +409,7 @@ namespace INT810D.Controls
                         {
                             ParentForm.ParentForm.CurrentProductItem.UnderRange = temp.ToString();
                         }
-                        temp = ParentForm.ParentForm.CurrentProductItem.PassRangeInt + ParentForm.ParentForm.CurrentProductItem.OverRangeDeviation;
+                        temp = ParentForm.ParentForm.CurrentProductItem.PassRangeInt + overDeviation;
                         // The 10000 cap is in undotted units, for example 1000.0 with one decimal
                         // place or 100.00 with two. Above it, over is set equal to pass.
                         if (temp > 10000)
