@@ -11,8 +11,9 @@ using Xunit;
 
 namespace Tests
 {
-    // The menu as a user walks it: a side button shows its bottom bar with the Help page, a bar
-    // button opens its page and stays down, buttonMain goes back to the main screen.
+    // The menu as a user walks it: the side buttons the level allows, a side button shows its
+    // bottom bar with the Help page, a bar button opens its page and stays down, buttonMain goes
+    // back to the main screen.
     public class MenuTests
     {
 
@@ -32,8 +33,13 @@ namespace Tests
             using (FormMain main = new FormMain())
             {
                 FormMenu menu = main.ChildFormMenu;
-                main.CurrentSystemStatus.CurrentUser.Group = UserGroup.Level2Engineer;
+                string[] sides = { "buttonBasic", "buttonConfiguration", "buttonSystem", "buttonEquipment", "buttonInformation" };
+                main.CurrentSystemStatus.CurrentUser.Group = UserGroup.Level1Operator;
                 main.smartForm.Show((int)FormStore.FormMenu);
+                menu.DisplayRefresh(main.CurrentSystemStatus);
+                Assert.Equal(new[] { "buttonBasic", "buttonInformation" }, sides.Where(side => menu.Controls[side].Enabled));
+
+                main.CurrentSystemStatus.CurrentUser.Group = UserGroup.Level2Engineer;
                 menu.DisplayRefresh(main.CurrentSystemStatus);
 
                 RunningProgram.Press(menu, "buttonSystem");
@@ -51,6 +57,21 @@ namespace Tests
                 // A value the bar has no button for leaves every button up.
                 menu.DisplayBottomSystem(MenuBottomSystem.ServoMotor);
                 Assert.True(bar.Controls.OfType<SmartButton>().All(b => b.ButtonStatus == SmartButton.BUTSTATUS.UP));
+
+                // Every bar button of every side menu brings its own page, FormMenu's
+                // Center + side + name, to the front.
+                foreach (string side in sides)
+                {
+                    RunningProgram.Press(menu, side);
+                    Control shown = menu.Controls.Cast<Control>().Single(c => c.Visible && c.GetType().Name.StartsWith("ControlBottom"));
+                    foreach (SmartButton button in shown.Controls.OfType<SmartButton>())
+                    {
+                        RunningProgram.Press(shown, button.Name);
+                        string page = "Center" + side.Substring(6, side == "buttonSystem" ? 6 : 5) + button.Name.Substring(6);
+                        Assert.Same(typeof(FormMenu).GetField(page).GetValue(menu), InFront(menu, 300, 200));
+                        Assert.Equal(SmartButton.BUTSTATUS.DOWN, button.ButtonStatus);
+                    }
+                }
 
                 RunningProgram.Press(menu, "buttonMain");
                 Assert.True(main.ChildFormMainDisplay.Visible);

@@ -7,7 +7,8 @@
 // while running it weighs products around the pass weight it was sent and judges each against
 // the under and over it was sent (SJ, and the waveform SG in judgment mode Csg).
 // A line `alarm N 0|1` on its standard input clears or raises alarm flag N (1-10, in the order of
-// the SW / SJ flags: EntrySensor1 ... Inverter).
+// the SW / SJ flags: EntrySensor1 ... Inverter); a line `run 1|0` is its external run input, which
+// starts or stops it as Cbs / Cbt do (the line runs while the panel shows a menu page).
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
@@ -231,9 +232,17 @@ namespace Board
                         alarms[flag - 1] = words[2][0];
                     }
                 }
+                else if (words.Length == 2 && words[0] == "run" && (words[1] == "0" || words[1] == "1"))
+                {
+                    lock (sync)
+                    {
+                        running = words[1] == "1";
+                        Send("SE" + words[1]);
+                    }
+                }
                 else
                 {
-                    Console.WriteLine("? alarm N 0|1  (N = 1..10: EntrySensor1, EntrySensor2, DrainSensor, PressureSensing, Metal, ServoOff, ServoAlarm, ServoTorque, LoadCell, Inverter)");
+                    Console.WriteLine("? alarm N 0|1  (N = 1..10: EntrySensor1, EntrySensor2, DrainSensor, PressureSensing, Metal, ServoOff, ServoAlarm, ServoTorque, LoadCell, Inverter), run 1|0");
                 }
             }
         }

@@ -747,6 +747,12 @@ namespace INT810D.Forms
             structItem.Sorter2DelayTime = item.Sorter2DelayTime;
             structItem.Sorter2RunTime = item.Sorter2RunTime;
             WriteRecord(FileJudgmentSet, structItem, index);
+            // The judgment page saves its own copy of a record: the current product's is read
+            // back, so that a later save of CurrentJudgmentSetItem keeps what that page set.
+            if (index == SystemConfig.ProductNumber - 1)
+            {
+                LoadJudgmentSetFile(ref m_CurrentJudgmentSetItem, index);
+            }
         }
 
         private void LoadCounterFile(WeightData data, int index)
