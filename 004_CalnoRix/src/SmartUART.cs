@@ -1304,8 +1304,9 @@ namespace CalnoRix
     /// Receive loop for framed mode. Each complete frame is queued twice: ReceviePacket gets the
     /// frame without framing codes, and ReceviePacketCRC gets the same bytes with the framing codes
     /// put back. The two queues stay the same length only because every enqueue and dequeue touches
-    /// both of them. The loop ends only when a read times out. StopRead causes that by setting
-    /// ReadTimeout to 1 and closing the port.
+    /// both of them. The loop ends when a read times out, or after a frame once bStop is set;
+    /// StopRead causes that by setting ReadTimeout to 1 and closing the port. Either way the worker
+    /// signals varEvent for StopRead.
     /// </summary>
     private void RecviewQueueData()
     {
@@ -1414,6 +1415,7 @@ namespace CalnoRix
                 }
               }
             } while(!bStop);
+            varEvent.Set();
           }
           catch(TimeoutException te)
           {
@@ -1498,6 +1500,7 @@ namespace CalnoRix
                 }
               }
             } while(!bStop);
+            varEvent.Set();
           }
           catch(TimeoutException te)
           {

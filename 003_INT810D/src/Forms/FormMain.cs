@@ -309,12 +309,30 @@ namespace INT810D.Forms
             TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.PassRange, Helper.StringZeroFillDigits7(CurrentProductItem.PassRange));
             TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.OverRange, Helper.StringZeroFillDigits7(CurrentProductItem.OverRange));
             TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.TareRange, Helper.StringZeroFillDigits7(CurrentProductItem.TareRange));
+            TransferJudgmentParameter(CurrentJudgmentSetItem);
 
             ChildFormMainDisplay.UpdateCurrentProductDisplay(CurrentSystemStatus.Equipment, CurrentProductItem, CurrentWeightData);
             if (ChildFormMenu.CenterSystemJudgmentSetting != null)
             {
                 ChildFormMenu.CenterSystemJudgmentSetting.UpdateCurrentProductDisplay(CurrentSystemStatus.Equipment, CurrentProductItem);
             }
+        }
+
+        /// <summary>
+        /// The product's judgment settings, as the judgment and sorter pages send them one by one.
+        /// </summary>
+        private void TransferJudgmentParameter(JudgmentSetItem item)
+        {
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.Filter, Helper.StringZeroFillDigits4(item.Filter.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.JudgmentDelayTime, Helper.StringZeroFillDigits4(item.JudgmentDelayTime.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.JudgmentCount, Helper.StringZeroFillDigits4(item.JudgmentCount.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.FeedSpeed, Helper.StringZeroFillDigits4(item.FeedSpeed.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.DynamicCorrection, Helper.StringZeroFillDigits7(((int)Math.Round(item.DynamicCorrection * 1000000)).ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.UpDelayTime, Helper.StringZeroFillDigits4(item.UpDelayTime.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.DownDelayTime, Helper.StringZeroFillDigits4(item.DownDelayTime.ToString()));
+            TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress.UserDefined1,
+                Helper.StringZeroFillDigits4(item.Sorter1Mode.ToString()) + Helper.StringZeroFillDigits4(item.Sorter1DelayTime.ToString()) + Helper.StringZeroFillDigits4(item.Sorter1RunTime.ToString())
+                + Helper.StringZeroFillDigits4(item.Sorter2Mode.ToString()) + Helper.StringZeroFillDigits4(item.Sorter2DelayTime.ToString()) + Helper.StringZeroFillDigits4(item.Sorter2RunTime.ToString()));
         }
 
         private void SendFrame(string frame)
