@@ -82,19 +82,19 @@ namespace INT810D.Controls
 
             // USB 메모리 여부를 확인
             // 사용 할 폴더 및 파일이 없으면 오류
-            if (System.IO.Directory.Exists("Hard Disk\\"))
+            if (System.IO.Directory.Exists("Hard Disk/"))
             {
-                USBPath = "Hard Disk\\";
+                USBPath = "Hard Disk/";
             }
-            else if (System.IO.Directory.Exists("하드 디스크\\"))
+            else if (System.IO.Directory.Exists("하드 디스크/"))
             {
-                USBPath = "하드 디스크\\";
+                USBPath = "하드 디스크/";
             }
             else
             {
-                USBPath = "하드 디스크\\";
+                USBPath = "하드 디스크/";
             }
-            UpdateFilePath = USBPath + "UpdateFiles\\";
+            UpdateFilePath = USBPath + "UpdateFiles/";
 
             DirectoryInfo USBPathInfo = new DirectoryInfo(USBPath);
             DirectoryInfo UpdateFilePathInfo = new DirectoryInfo(UpdateFilePath);
@@ -138,15 +138,15 @@ namespace INT810D.Controls
             }
 
             Check = 0;
-            UpdateFilePath = USBPath + "UpdateFiles\\";
-            OldFilePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            UpdateFilePath = USBPath + "UpdateFiles/";
+            OldFilePath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "/";
             if (OldFilePath.StartsWith("\\F"))
             {
-                RemoveFolderPath = "Flash Disk\\RemoveFile\\";
+                RemoveFolderPath = "Flash Disk/RemoveFile/";
             }
             else
             {
-                RemoveFolderPath = "SD Card\\RemoveFile\\";
+                RemoveFolderPath = "SD Card/RemoveFile/";
             }
 
             newFile = UpdateFilePathInfo.GetFiles();

@@ -32,6 +32,7 @@ namespace INT810D.DialogForms
             // than the designer sample text.
             labelErrorCode.Text = "";
             labelMessage1.Text = "";
+            labelMessage2.Text = "";
             
             switch (language)
             {
