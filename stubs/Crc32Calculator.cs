@@ -26,11 +26,12 @@ namespace qJj6OSDa4newYJRrlj
             return Deey1ZJvxN(0, data, 0, data.Length);
         }
 
-        /// <summary>CRC-32 of count bytes from start, continuing from seed (0 starts afresh).</summary>
-        public uint Deey1ZJvxN(uint seed, byte[] data, int start, int count)
+        /// <summary>CRC-32 of the bytes from start up to (not including) end, as SmartUART passes
+        /// them, continuing from seed (0 starts afresh).</summary>
+        public uint Deey1ZJvxN(uint seed, byte[] data, int start, int end)
         {
             uint crc = ~seed;
-            for (int i = start; i < start + count; i++)
+            for (int i = start; i < end; i++)
             {
                 crc = table[(crc ^ data[i]) & 0xFF] ^ (crc >> 8);
             }

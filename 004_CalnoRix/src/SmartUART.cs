@@ -521,9 +521,7 @@ namespace CalnoRix
           }
           else
           {
-            // This CRC32 call is given a real length, Length minus both offsets. The other checks
-            // here pass an end index instead.
-            checksum32 = GetASCCRC32Gen(bytesWrite, _nHeadErrorCodeOffset, bytesWrite.Length - (_nHeadErrorCodeOffset+_nTailErrorCodeOffset));
+            checksum32 = GetASCCRC32Gen(bytesWrite, _nHeadErrorCodeOffset, bytesWrite.Length-_nTailErrorCodeOffset);
           }
           break;
 
@@ -1375,8 +1373,8 @@ namespace CalnoRix
 
                   // The pair search starts again from index 0 after every new byte, so each byte
                   // costs time proportional to the buffer length. At most _RecvFrameSize + 1 bytes
-                  // are gathered before this inner loop gives up.
-                  for(int i = 0 ; i < this._RecvFrameSize ; i++)
+                  // are gathered before this inner loop gives up; it ends with the frame it takes.
+                  for(int i = 0 ; i < this._RecvFrameSize && bytesbuffer.Count > 0 ; i++)
                   {
                     byte ValuesForByte = Convert.ToByte(serialPort.ReadByte());
                     bytesbuffer.Add(ValuesForByte);
