@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using DataStore;
 using INT810D;
+using INT810D.DialogForms;
 using INT810D.Forms;
 using Xunit;
 
@@ -45,6 +48,41 @@ namespace Tests
                 Stopwatch clock = Stopwatch.StartNew();
                 RunningProgram.WaitFor(() => clock.ElapsedMilliseconds > 1000, "");
                 Assert.Equal(stopped, form.CurrentWeightData.TotalCount);
+            }
+        }
+
+        // A frame answered while the form's thread is busy brings no message. With the board
+        // stopped, the frame Zero sends goes unanswered: message 22, not again for the next one.
+        [Fact]
+        public void FramesTheBoardDoesNotAnswerBringMessage22Once()
+        {
+            using (RunningProgram program = new RunningProgram())
+            {
+                List<string> messages = new List<string>();
+                using (Timer timer = new Timer { Interval = 50, Enabled = true })
+                {
+                    timer.Tick += (sender, e) =>
+                    {
+                        DialogFormMessage dialog = Application.OpenForms.OfType<DialogFormMessage>().FirstOrDefault(form => form.Visible);
+                        if (dialog != null)
+                        {
+                            messages.Add(dialog.Controls.Find("labelErrorCode", true)[0].Text);
+                            RunningProgram.Press(dialog, "buttonOK");
+                        }
+                    };
+                    RunningProgram.Press(program.Display, "buttonZero");
+                    System.Threading.Thread.Sleep(2500);
+                    Stopwatch clock = Stopwatch.StartNew();
+                    RunningProgram.WaitFor(() => clock.ElapsedMilliseconds > 1000, "");
+
+                    Process.Start("kill", "-STOP " + program.Board.Id).WaitForExit();
+                    RunningProgram.Press(program.Display, "buttonZero");
+                    RunningProgram.WaitFor(() => messages.Count > 0, "no message 22");
+                    RunningProgram.Press(program.Display, "buttonZero");
+                    clock.Restart();
+                    RunningProgram.WaitFor(() => clock.ElapsedMilliseconds > 4500, "");
+                }
+                Assert.Equal(new[] { "Error 22" }, messages);
             }
         }
     }

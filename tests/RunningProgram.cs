@@ -17,9 +17,15 @@ namespace Tests
     /// </summary>
     internal sealed class RunningProgram : IDisposable
     {
+        // A dialog no test answers within this time is closed and fails the test.
+        private const int DialogWaitMilliseconds = 15000;
+        // The text of the dialog closed so, until the test fails with it.
+        private static string unexpectedDialog;
+
         private readonly string previousFolder = Environment.CurrentDirectory;
         private readonly PtyPair link;
         private readonly Process[] printers;
+        private readonly System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 500 };
 
         public Process Board { get; }
         public FormMain Main { get; }
@@ -43,6 +49,24 @@ namespace Tests
             WaitFor(() => File.Exists(Path.Combine(link.Folder, "COM3")) && File.Exists(Path.Combine(link.Folder, "COM4")), "no user ports");
 
             Environment.CurrentDirectory = link.Folder;
+            unexpectedDialog = null;
+            Form watched = null;
+            Stopwatch shown = new Stopwatch();
+            watchdog.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Visible && form.Modal);
+                if (dialog != watched)
+                {
+                    watched = dialog;
+                    shown.Restart();
+                }
+                else if (dialog != null && shown.ElapsedMilliseconds > DialogWaitMilliseconds)
+                {
+                    unexpectedDialog = dialog.GetType().Name + ": " + TextOf(dialog);
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
+            };
+            watchdog.Start();
             Main = new FormMain();
             Main.Show();
             WaitFor(() => Main.CurrentWeightData.Status != DataStore.WeightStatus.Empty, "no live weight from the board");
@@ -65,6 +89,7 @@ namespace Tests
         {
             Control control = parent.Controls.Find(name, true)[0];
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Assert.True(unexpectedDialog == null, "unanswered dialog " + unexpectedDialog);
         }
 
         /// <summary>Pumps the messages until done, for at most 5 s.</summary>
@@ -73,6 +98,7 @@ namespace Tests
             Stopwatch clock = Stopwatch.StartNew();
             while (!done())
             {
+                Assert.True(unexpectedDialog == null, "unanswered dialog " + unexpectedDialog);
                 Assert.True(clock.ElapsedMilliseconds < 5000, what);
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -108,8 +134,15 @@ namespace Tests
             Press(keypad, "buttonEnter");
         }
 
+        /// <summary>The texts of a dialog's labels, in their order.</summary>
+        private static string TextOf(Control control)
+        {
+            return string.Join("|", control.Controls.Cast<Control>().Select(child => child is Label ? child.Text : TextOf(child)).Where(text => text != ""));
+        }
+
         public void Dispose()
         {
+            watchdog.Dispose();
             Main.Close();
             Main.Dispose();
             Environment.CurrentDirectory = previousFolder;
@@ -119,6 +152,7 @@ namespace Tests
                 printer.Kill();
             }
             link.Dispose();
+            Assert.True(unexpectedDialog == null, "unanswered dialog " + unexpectedDialog);
         }
     }
 }

@@ -30,5 +30,5 @@ program=("${mono[@]}" "$root/003_INT810D/bin/Debug/net48/INT810D.exe")
 if [ -n "$DISPLAY" ]; then
     "${program[@]}"
 else
-    xvfb-run -a -s "-screen 0 1024x768x24" "${program[@]}"
+    xvfb-run -a -s "-screen 0 1024x768x24 -noreset" "${program[@]}"
 fi

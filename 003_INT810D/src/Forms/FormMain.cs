@@ -35,6 +35,10 @@ namespace INT810D.Forms
         private const int WeightLength = 7;
         private const int AlarmCount = 10;
         private const int GraphValueLength = 7;
+        // timerAnswer ticks (1 s each) without an answer before message 22: room for a busy
+        // machine. A tick comes only when this form's thread is free, so the frames that have
+        // come are handled before the next one.
+        private const int AnswerWaitTicks = 3;
         #endregion
 
         #region File names
@@ -95,8 +99,11 @@ namespace INT810D.Forms
         private SerialPort serialCH1;
         private SerialPort serialCH2;
         private int CommunicationLogIndex;
-        // Frames sent whose answer has not come yet; timerAnswer runs while there are any.
+        // Frames sent whose answer has not come yet; timerAnswer runs while there are any. Both
+        // are used on this form's thread only (frames are sent and handled there).
         private int PendingAnswerCount;
+        // timerAnswer's ticks since the last frame sent or answered.
+        private int AnswerWaitTickCount;
         // Set when message 22 has been shown, so it is shown once until the board answers again.
         private bool IsAnswerMissing;
         #endregion
@@ -339,6 +346,7 @@ namespace INT810D.Forms
         {
             WriteCommunicationLog("TX", frame);
             PendingAnswerCount++;
+            AnswerWaitTickCount = 0;
             timerAnswer.Enabled = false;
             timerAnswer.Enabled = true;
             try
@@ -507,6 +515,7 @@ namespace INT810D.Forms
             {
                 PendingAnswerCount--;
             }
+            AnswerWaitTickCount = 0;
             timerAnswer.Enabled = false;
             timerAnswer.Enabled = PendingAnswerCount > 0;
 
@@ -522,6 +531,10 @@ namespace INT810D.Forms
 
         private void timerAnswer_Tick(object sender, EventArgs e)
         {
+            if (++AnswerWaitTickCount < AnswerWaitTicks)
+            {
+                return;
+            }
             timerAnswer.Enabled = false;
             PendingAnswerCount = 0;
             if (!IsAnswerMissing)
