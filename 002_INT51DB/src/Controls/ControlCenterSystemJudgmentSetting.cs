@@ -120,7 +120,7 @@ namespace INT810D.Controls
 			this.smartGroupBox1.Location = new System.Drawing.Point(0, 0);
 			this.smartGroupBox1.Name = "smartGroupBox1";
 			this.smartGroupBox1.RoundRadius = 10;
-			this.smartGroupBox1.Size = new System.Drawing.Size(710, 470);
+			this.smartGroupBox1.Size = new System.Drawing.Size(710, 415);
 			this.smartGroupBox1.TabIndex = 174;
 			this.smartGroupBox1.TextColor = System.Drawing.Color.Black;
 			//buttonPasteAll
@@ -269,7 +269,7 @@ namespace INT810D.Controls
 			this.labelConstant.ForeColor = System.Drawing.Color.White;
 			this.labelConstant.InitVisible = true;
 			this.labelConstant.LineSpacing = 0F;
-			this.labelConstant.Location = new System.Drawing.Point(378, 411);
+			this.labelConstant.Location = new System.Drawing.Point(378, 360);
 			this.labelConstant.Name = "labelConstant";
 			this.labelConstant.Size = new System.Drawing.Size(165, 40);
 			this.labelConstant.TabIndex = 125;
@@ -306,7 +306,7 @@ namespace INT810D.Controls
 			this.labelWeightValue.ForeColor = System.Drawing.Color.White;
 			this.labelWeightValue.InitVisible = true;
 			this.labelWeightValue.LineSpacing = 0F;
-			this.labelWeightValue.Location = new System.Drawing.Point(573, 411);
+			this.labelWeightValue.Location = new System.Drawing.Point(573, 360);
 			this.labelWeightValue.Name = "labelWeightValue";
 			this.labelWeightValue.Size = new System.Drawing.Size(120, 40);
 			this.labelWeightValue.TabIndex = 120;
@@ -324,7 +324,7 @@ namespace INT810D.Controls
 			this.labelADCValue.ForeColor = System.Drawing.Color.White;
 			this.labelADCValue.InitVisible = true;
 			this.labelADCValue.LineSpacing = 0F;
-			this.labelADCValue.Location = new System.Drawing.Point(248, 411);
+			this.labelADCValue.Location = new System.Drawing.Point(248, 360);
 			this.labelADCValue.Name = "labelADCValue";
 			this.labelADCValue.Size = new System.Drawing.Size(124, 40);
 			this.labelADCValue.TabIndex = 122;
@@ -563,7 +563,7 @@ namespace INT810D.Controls
 			this.BackColor = System.Drawing.Color.FromArgb(46, 46, 46);
 			this.Controls.Add(this.smartGroupBox1);
 			this.Name = "ControlCenterSystemJudgmentSetting";
-			this.Size = new System.Drawing.Size(710, 470);
+			this.Size = new System.Drawing.Size(710, 415);
 			this.smartGroupBox1.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
