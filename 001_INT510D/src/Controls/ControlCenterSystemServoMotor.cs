@@ -127,11 +127,15 @@ namespace INT810D.Controls
             Array.Reverse(readValue);
 
             this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-            // Function 0x06 is sent with a count of 1 and the four bytes above. The confirmation
-            // box appears only on an OK result; any other result gives no message.
+            // Function 0x06 is sent with a count of 1 and the four bytes above. An OK result shows
+            // the completion message, and any other result shows a failure message.
             if (this.ParentForm.ParentForm.smartModbus.DirectParameter(0x06, parameterAddress, 1, readValue, ref readData) == CalnoRix.SmartModbus.EXCEPTIONCODE.OK)
             {
                MessageBox.Show("쓰기완료");
+            }
+            else
+            {
+               MessageBox.Show("쓰기실패");
             }
 
         }
@@ -147,7 +151,10 @@ namespace INT810D.Controls
             byte[] readData = new byte[4];
 
             this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-            this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref readData);
+            if (this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref readData) != CalnoRix.SmartModbus.EXCEPTIONCODE.OK)
+            {
+                return "";
+            }
 
            
             // This mirrors the reverse in ServoMotorWrite: the reply arrives high byte first and
