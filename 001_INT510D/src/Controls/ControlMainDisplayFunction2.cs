@@ -117,11 +117,15 @@ namespace INT810D.Controls
             ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
             ParentForm.ParentForm.smartModbus.ReadTimeout = iTmeout;
 
-            // 6 is the Modbus function code for writing a single register. A message appears only
-            // for NoException, and any other result passes silently.
+            // 6 is the Modbus function code for writing a single register. NoException shows the
+            // completion message, and any other result shows a failure message.
             if (ParentForm.ParentForm.smartModbus.DirectParameter(6, parameterAddress, 1, temp, ref tempRecv) == CalnoRix.SmartModbus.EXCEPTIONCODE.NoException)
             {
                 MessageBox.Show("쓰기완료");
+            }
+            else
+            {
+                MessageBox.Show("쓰기실패");
             }
         }
 
@@ -131,7 +135,10 @@ namespace INT810D.Controls
             byte[] temp = new byte[4];
 
             ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-            ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref temp);
+            if (ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref temp) != CalnoRix.SmartModbus.EXCEPTIONCODE.NoException)
+            {
+                return String.Empty;
+            }
 
             // This undoes the byte order of the write path so the register bytes read back as the
             // same float that was written.
