@@ -71,7 +71,7 @@ namespace INT51DB.Controls
         }
 
         /// <summary>
-        /// Only AutoZero changes button states. Every other value leaves the buttons as they are.
+        /// Only AutoZero and Calibration change button states. Every other value leaves the buttons as they are.
         /// </summary>
         public void UpdateDisplayMenuButton(xDataStore.MenuBottomSystem menu)
         {
@@ -82,6 +82,9 @@ namespace INT51DB.Controls
                     if (buttonCalibration.ButtonStatus != SmartButton.BUTSTATUS.UP) buttonCalibration.ButtonUp();
                     break;
                 case xDataStore.MenuBottomSystem.Calibration:
+                    if (buttonCalibration.ButtonStatus != SmartButton.BUTSTATUS.DOWN) buttonCalibration.ButtonDown();
+                    if (buttonAutoZero.ButtonStatus != SmartButton.BUTSTATUS.UP) buttonAutoZero.ButtonUp();
+                    break;
                 case xDataStore.MenuBottomSystem.ExternalOutput:
                 case xDataStore.MenuBottomSystem.Help:
                 case xDataStore.MenuBottomSystem.IOTest:
