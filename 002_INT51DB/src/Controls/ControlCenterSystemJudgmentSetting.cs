@@ -957,7 +957,7 @@ namespace INT810D.Controls
 				this.labelDynamicCorrection.Text = dlgKeyPad.StringValue;
 				this.SelectedJudgmentSetItem.DynamicCorrection = dlgKeyPad.doubleValue;
 				//文字列キーボードの入力状態によっては間違ってる場合がある為　
-				_sendData = string.Format("{0:f6}", this.labelDynamicCorrection.Text);
+				_sendData = string.Format("{0:f6}", dlgKeyPad.doubleValue);
 				// This drops the character at index 1, which is the decimal point when the value
 				// has one integer digit. The 0.5..2.0 range check gives one integer digit, so
 				// "1.025000" becomes the 7 digits "1025000".
