@@ -152,8 +152,12 @@ namespace INT51DB.Controls
 			if (this.ParentForm.ParentForm.smartModbus.DirectParameter(6, parameterAddress, 1, src, ref dest) == 0)
 			{
 				// This message appears only when DirectParameter returns 0. Any other return
-				// leaves the operator with no message.
+				// shows a failure message.
 				MessageBox.Show("쓰기완료");
+			}
+			else
+			{
+				MessageBox.Show("쓰기실패");
 			}
 		}
 
@@ -167,7 +171,10 @@ namespace INT51DB.Controls
 			float num;
 			byte[] dest = new byte[4];
 			this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-			this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref dest);
+			if (this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref dest) != 0)
+			{
+				return "";
+			}
 			Array.Reverse(dest);
 			num = BitConverter.ToSingle(dest, 0);
 			return string.Format("{0:0}", num);
@@ -360,7 +367,7 @@ namespace INT51DB.Controls
 							// value even if the drive does not accept it.
 							this.labelOrigin.Text = num.StringValue;
 							value = Convert.ToSingle(this.labelOrigin.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.OriginOffset, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.OriginOffset, value);
 						}
 					}
 				}
@@ -377,7 +384,7 @@ namespace INT51DB.Controls
 						{
 							this.labelORGSpeed.Text = num2.StringValue;
 							value = Convert.ToSingle(this.labelORGSpeed.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.ORGSpeed0, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.ORGSpeed0, value);
 						}
 					}
 				}
@@ -394,7 +401,7 @@ namespace INT51DB.Controls
 						{
 							this.labelSpeed0.Text = num3.StringValue;
 							value = Convert.ToSingle(this.labelSpeed0.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.GropSpeed0, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.GropSpeed0, value);
 						}
 					}
 				}
@@ -411,7 +418,7 @@ namespace INT51DB.Controls
 						{
 							this.labelSpeed1.Text = num4.StringValue;
 							value = Convert.ToSingle(this.labelSpeed1.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.GropSpeed1, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.GropSpeed1, value);
 						}
 					}
 				}
@@ -430,8 +437,8 @@ namespace INT51DB.Controls
 							value = Convert.ToSingle(this.labelPosition0.Text);
 							// The same value goes to both PositionCMD0 and PositionCMD8, which
 							// keeps the two equal. Only PositionCMD0 is read back by All Read.
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.PositionCMD0, value);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.PositionCMD8, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.PositionCMD0, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.PositionCMD8, value);
 						}
 					}
 				}
@@ -448,7 +455,7 @@ namespace INT51DB.Controls
 						{
 							this.labelPosition1.Text = num6.StringValue;
 							value = Convert.ToSingle(this.labelPosition1.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.PositionCMD1, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.PositionCMD1, value);
 						}
 					}
 				}
@@ -465,7 +472,7 @@ namespace INT51DB.Controls
 						{
 							this.labelPosition9.Text = num7.StringValue;
 							value = Convert.ToSingle(this.labelPosition9.Text);
-							this.ServoMotorWrite(2, ServoMotorParameterAddress.PositionCMD9, value);
+							this.ServoMotorWrite(1, ServoMotorParameterAddress.PositionCMD9, value);
 						}
 					}
 				}
