@@ -97,7 +97,7 @@ namespace INT810D
                 tempStrBld1.Insert(tempStrBld1.Length - decimalPlaces, ".");
                 tempStr1 = tempStrBld1.ToString();
                 tempStr1 = tempStr2 + tempStr1;
-                retValue = Double.Parse(tempStr1);
+                retValue = Double.Parse(tempStr1, System.Globalization.CultureInfo.InvariantCulture);
 
                 return retValue;
             }
