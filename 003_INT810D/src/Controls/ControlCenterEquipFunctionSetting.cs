@@ -1023,6 +1023,10 @@ namespace INT810D.Controls
             // The enum value is used directly as the list position. SelectedIndex accepts only -1
             // up to Items.Count - 1, and DefaultSetting leaves two items.
             pos = (int)item.Language;
+            if (pos >= comboBoxLanguage.Items.Count)
+            {
+                pos = -1;
+            }
             if (comboBoxLanguage.SelectedIndex != pos)
             {
                 // Detaching the handler while the stored value is shown stops the screen from
