@@ -155,7 +155,7 @@ namespace INT810D.Controls
 
             // comboBoxSorterA
             temp = item.Sorter1Mode;
-            if (comboBoxSorterA.SelectedIndex != temp)
+            if (comboBoxSorterA.SelectedIndex != temp && temp < comboBoxSorterA.Items.Count)
             {
                 comboBoxSorterA.SelectedIndex = temp;
             }
@@ -175,7 +175,7 @@ namespace INT810D.Controls
             }
             // comboBoxSorterB
             temp = item.Sorter2Mode;
-            if (comboBoxSorterB.SelectedIndex != temp)
+            if (comboBoxSorterB.SelectedIndex != temp && temp < comboBoxSorterB.Items.Count)
             {
                 comboBoxSorterB.SelectedIndex = temp;
             }
