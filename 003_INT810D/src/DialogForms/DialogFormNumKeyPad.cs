@@ -60,13 +60,14 @@ namespace INT810D.DialogForms
             Digit = dig;
             DecimalPlaces = decimalPlaces;
             labelScreen.Text = value;
-            // The first character is read, so value must not be empty.
-            if (value[0] == '+')
+            // An empty value, such as a servo parameter that could not be read, starts unsigned.
+            if (value.StartsWith("+"))
             {
-                value.Remove(0, 1);
+                value = value.Remove(0, 1);
+                labelScreen.Text = value;
             }
 
-            if (value[0] == '-')
+            if (value.StartsWith("-"))
             {
                 IsAddition = false;
             }
