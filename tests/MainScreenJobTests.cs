@@ -115,6 +115,13 @@ namespace Tests
                 Assert.Equal(UserGroup.LogOff, program.Main.CurrentSystemStatus.CurrentUser.Group);
                 Assert.Equal("Off", level.Text);
                 Assert.DoesNotContain(locked, control => control.Enabled);
+
+                // The line run and stopped at the board's run input leaves them locked.
+                program.Board.StandardInput.WriteLine("run 1");
+                RunningProgram.WaitFor(() => program.Main.CurrentSystemStatus.Equipment == EquipmentStatus.Start, "not started");
+                program.Board.StandardInput.WriteLine("run 0");
+                RunningProgram.WaitFor(() => program.Main.CurrentSystemStatus.Equipment == EquipmentStatus.Stop, "not stopped");
+                Assert.DoesNotContain(locked, control => control.Enabled);
             }
         }
 

@@ -483,9 +483,10 @@ namespace INT810D.Forms
             {
                 pictureBoxStart.Visible = false;
                 pictureBoxStop.Visible = true;
-                // Stopping re-enables product change and printing without checking the user level.
-                buttonProductNo.Enabled = true;
-                buttonPrint.Enabled = true;
+                // Stopping re-enables product change and printing only for a logged-on user.
+                bool isLoggedOn = ParentForm.CurrentSystemStatus.CurrentUser.Group != DataStore.UserGroup.LogOff;
+                buttonProductNo.Enabled = isLoggedOn;
+                buttonPrint.Enabled = isLoggedOn;
 
                 MainDisplayStart.UpdateEquipmentStatusDisplay(status);
                 MainDisplayStartGraph.UpdateEquipmentStatusDisplay(status);
