@@ -38,6 +38,14 @@ namespace Tests
                 main.smartForm.Show((int)FormStore.FormMenu);
                 menu.DisplayRefresh(main.CurrentSystemStatus);
                 Assert.Equal(new[] { "buttonBasic", "buttonInformation" }, sides.Where(side => menu.Controls[side].Enabled));
+                // The line stopping, or the side menu locked and let go again, keeps the level's.
+                menu.UpdateEquipmentStatusDisplay(EquipmentStatus.Start);
+                menu.UpdateEquipmentStatusDisplay(EquipmentStatus.Stop);
+                Assert.Equal(new[] { "buttonBasic", "buttonInformation" }, sides.Where(side => menu.Controls[side].Enabled));
+                menu.CurrentControlEnable(false);
+                Assert.DoesNotContain(sides, side => menu.Controls[side].Enabled);
+                menu.CurrentControlEnable(true);
+                Assert.Equal(new[] { "buttonBasic", "buttonInformation" }, sides.Where(side => menu.Controls[side].Enabled));
 
                 main.CurrentSystemStatus.CurrentUser.Group = UserGroup.Level2Engineer;
                 menu.DisplayRefresh(main.CurrentSystemStatus);

@@ -120,6 +120,7 @@ namespace INT810D.Forms
             this.CollectionButtonMenu = new System.Collections.ObjectModel.Collection<SmartButton>();
             this.CollectionButtonMenu.Clear();
             this.CollectionButtonMenu.Add(this.buttonBasic);
+            this.CollectionButtonMenu.Add(this.buttonConfiguration);
             this.CollectionButtonMenu.Add(this.buttonSystem);
             this.CollectionButtonMenu.Add(this.buttonEquipment);
             this.CollectionButtonMenu.Add(this.buttonInformation);
@@ -314,9 +315,12 @@ namespace INT810D.Forms
             foreach (SmartButton button in this.CollectionButtonMenu)
             {
                 // Toggles exactly the buttons put in CollectionButtonMenu by DefaultSetting,
-                // buttonMain included.
+                // buttonMain included. Enabling then lets the user's group decide the side
+                // buttons.
                 button.Enabled = enable;
             }
+            if (enable)
+                UpdateDisplayUser(this.ParentForm.CurrentSystemStatus);
 
             // 아래 컨트롤
             switch (this.SelectedSideMenu)
@@ -669,9 +673,9 @@ namespace INT810D.Forms
         public void UpdateEquipmentStatusDisplay(DataStore.EquipmentStatus status)
         {
             // Only Start counts as running; any other status takes the else branch and re-enables
-            // the side buttons, buttonMain and all five bottom bars. The centre pages are not
-            // disabled here. The status is passed on only to the judgment or sorter page, and only
-            // when the parent's CurrentDisplay says that page is showing.
+            // buttonMain, the side buttons that the user's group may open, and all five bottom bars.
+            // The centre pages are not disabled here. The status is passed on only to the judgment
+            // or sorter page, and only when the parent's CurrentDisplay says that page is showing.
             if (status == DataStore.EquipmentStatus.Start)
             {
                 this.buttonBasic.Enabled = false;
@@ -704,6 +708,7 @@ namespace INT810D.Forms
                 this.buttonEquipment.Enabled = true;
                 this.buttonInformation.Enabled = true;
                 this.buttonMain.Enabled = true;
+                UpdateDisplayUser(this.ParentForm.CurrentSystemStatus);
 
                 this.bottomBasic.Enabled = true;
                 this.bottomConfiguration.Enabled = true;
