@@ -834,6 +834,8 @@ namespace CalnoRix
       bytesRead = new byte[1];
       // The placeholder buffer is one byte long. An empty queue returns EMPTY without computing a
       // checksum.
+      lock(ReceviePacket)
+      {
       if(ReceviePacket.Count > 0)
       {
         ReceviePacketCRC.Dequeue();
@@ -842,6 +844,7 @@ namespace CalnoRix
       else
       {
         return FRAMEDATAREADSTATUS.EMPTY; // 큐 버퍼가 비워진 상태
+      }
       }
 
       switch(_eErrorCheck)
@@ -1113,7 +1116,10 @@ namespace CalnoRix
       {
       	serialPort.Close();
         
-        __workerThread.Join();
+        while(!__workerThread.Join(10))
+        {
+          Application.DoEvents();
+        }
       }
 
       try
@@ -1206,8 +1212,11 @@ namespace CalnoRix
     /// </summary>
     public void ReceiveFrameBufferAllClear()
     {
-      ReceviePacket.Clear();
-      ReceviePacketCRC.Clear();
+      lock(ReceviePacket)
+      {
+        ReceviePacket.Clear();
+        ReceviePacketCRC.Clear();
+      }
     }
 
     
@@ -1277,8 +1286,11 @@ namespace CalnoRix
           // owner with a zero-length packet.
           if (readData.Count > 0)
           {
-            ReceviePacket.Enqueue(readData.ToArray());     // 미확인 데이터 버퍼
-            ReceviePacketCRC.Enqueue(readData.ToArray());
+            lock(ReceviePacket)
+            {
+              ReceviePacket.Enqueue(readData.ToArray());     // 미확인 데이터 버퍼
+              ReceviePacketCRC.Enqueue(readData.ToArray());
+            }
             readData.Clear();
             if(_OnReceiveData != null)  // 이벤트가 등록 되었는지에 대한 여부 확인
             {
@@ -1294,6 +1306,16 @@ namespace CalnoRix
             varEvent.Set();    				// 이벤트를 발생하기 이전에 객체를 신호로 변환한다
             break;
           }
+        }
+        catch(Exception e)
+        {
+          if(!bStop)
+          {
+            throw;
+          }
+          e.ToString();
+          varEvent.Set();
+          break;
         }
       }
     }
@@ -1319,6 +1341,7 @@ namespace CalnoRix
           // ends on a two-byte pair, _ETXCodes[0] followed by _ETXCodes[1]. Only those first two
           // entries are compared, so _ETXCodes must hold at least two bytes.
           byte ChkEtx=this._ETXCode;
+          List<byte> bytesbuffer = new List<byte>();
 
           try
           {
@@ -1353,8 +1376,11 @@ namespace CalnoRix
                     // This matches what FrameWriteBytes sends in ETX-only mode when _ETXCodes is
                     // null.
                     retFrm = FillGarbageInsert(retFrm, retFrm.Length, _ETXCode);
-                    ReceviePacket.Enqueue(RetFrm); // ETX 제거된 프레임
-                    ReceviePacketCRC.Enqueue(retFrm);
+                    lock(ReceviePacket)
+                    {
+                      ReceviePacket.Enqueue(RetFrm); // ETX 제거된 프레임
+                      ReceviePacketCRC.Enqueue(retFrm);
+                    }
                     if(_OnReceiveData != null)
                     {
                       _Owner.Invoke(_evt);
@@ -1367,8 +1393,6 @@ namespace CalnoRix
                 }
                 else
                 {
-                  List<byte> bytesbuffer = new List<byte>();
-                  bytesbuffer.Clear();
                   bytesbuffer.Add(Values2);
 
                   // The pair search starts again from index 0 after every new byte, so each byte
@@ -1399,8 +1423,11 @@ namespace CalnoRix
                         // The CRC copy gets the single _ETXCode appended, not the two-byte
                         // _ETXCodes pair.
                         retFrmArray = FillGarbageInsert(retFrmArray, retFrmArray.Length, _ETXCode);
-                        ReceviePacket.Enqueue(RetFrmArray);
-                        ReceviePacketCRC.Enqueue(retFrmArray);
+                        lock(ReceviePacket)
+                        {
+                          ReceviePacket.Enqueue(RetFrmArray);
+                          ReceviePacketCRC.Enqueue(retFrmArray);
+                        }
                         if(_OnReceiveData != null)
                         {
                           _Owner.Invoke(_evt);
@@ -1422,6 +1449,15 @@ namespace CalnoRix
             {
               varEvent.Set();
             }
+          }
+          catch(Exception e)
+          {
+            if(!bStop)
+            {
+              throw;
+            }
+            e.ToString();
+            varEvent.Set();
           }
           break;
 
@@ -1474,8 +1510,11 @@ namespace CalnoRix
                     retFrm = FillGarbageInsert(retFrm, 0, _STXCode);
                     retFrm = FillGarbageInsert(retFrm, retFrm.Length, _ETXCode);
 
-                    ReceviePacket.Enqueue(RetFrm);
-                    ReceviePacketCRC.Enqueue(retFrm);
+                    lock(ReceviePacket)
+                    {
+                      ReceviePacket.Enqueue(RetFrm);
+                      ReceviePacketCRC.Enqueue(retFrm);
+                    }
 
                     if(_OnReceiveData != null)
                     {
@@ -1508,6 +1547,15 @@ namespace CalnoRix
             {
               varEvent.Set();
             }
+          }
+          catch(Exception e)
+          {
+            if(!bStop)
+            {
+              throw;
+            }
+            e.ToString();
+            varEvent.Set();
           }
           break;
       }// switch
