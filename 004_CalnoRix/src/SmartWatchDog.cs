@@ -201,8 +201,9 @@ namespace CalnoRix
                 m_bEnable = true;
                 // This call blocks the calling thread for up to about 950 ms, until the worker
                 // wakes and sets the event. If the worker has already exited after a timeout, or
-                // was never started, nothing sets the event and this call waits indefinitely.
-                autoEvent.WaitOne();
+                // was never started, the wait ends once the worker is found not to be running.
+                if(m_thr != null)
+                    while(!autoEvent.WaitOne(1000, false) && m_thr.IsAlive) { }
                 m_timer.Enabled = false;
             }
         }
