@@ -136,6 +136,12 @@ namespace INT810D.Controls
                         buttonCalibration.ButtonUp();
                     break;
                 case MenuBottomSystem.Calibration:
+                    if (buttonCalibration.ButtonStatus != SmartButton.BUTSTATUS.DOWN)
+                        buttonCalibration.ButtonDown();
+
+                    if (buttonAutoZero.ButtonStatus != SmartButton.BUTSTATUS.UP)
+                        buttonAutoZero.ButtonUp();
+                    break;
                 case MenuBottomSystem.ExternalOutput:
                 case MenuBottomSystem.Help:
                 case MenuBottomSystem.IOTest:
