@@ -27,7 +27,7 @@ namespace INT810D.DialogForms
             {
                 try
                 {
-                    return double.Parse(StringValue);
+                    return double.Parse(StringValue, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {
