@@ -585,6 +585,10 @@ namespace INT510D.Controls
 
             // 언어 설정
             iData = (int)item.Language;
+            if (iData >= comboBoxLanguage.Items.Count)
+            {
+                iData = -1;
+            }
             // The stored language value is used directly as the list index, so it must fall within
             // the list's two entries. The handler is detached around the assignment so that
             // syncing the display does not save the configuration or redraw.

@@ -512,6 +512,10 @@ namespace INT51DB.Controls
             // The enum value is used directly as an item index, so it must lie within the combo
             // box items, or setting SelectedIndex throws.
             int languageIndex = (int) item.Language;
+            if (languageIndex >= this.comboBoxLanguage.Items.Count)
+            {
+                languageIndex = -1;
+            }
             if (this.comboBoxLanguage.SelectedIndex != languageIndex)
             {
                 // Detached so that showing the saved language does not save it again or rerun
