@@ -62,7 +62,7 @@ namespace Tests
             return item;
         }
 
-        // Job 11: each value saved to the product's judgment record and sent; copy, paste into
+        // Each value saved to the product's judgment record and sent; copy, paste into
         // product 2, paste all; the reference weight; the conveyor; the waveform in judgment mode
         // once the line runs (the board's external run input).
         [Fact]
@@ -109,7 +109,7 @@ namespace Tests
             }
         }
 
-        // Job 12: modes (pairing A and B), delay / run times, Save (one write of six fields, the
+        // Modes (pairing A and B), delay / run times, Save (one write of six fields, the
         // product's record), test A / B, double entry and external NG. Save keeps what the
         // judgment page set in the same record.
         [Fact]
@@ -145,7 +145,7 @@ namespace Tests
             }
         }
 
-        // Job 14: the times (an entry out of range is refused), the option board and the toggles go
+        // The times (an entry out of range is refused), the option board and the toggles go
         // to the board; the language is saved and relabels the page.
         [Fact]
         public void EquipmentFunctionsAreSentAndTheLanguageSaved()
@@ -181,7 +181,7 @@ namespace Tests
             }
         }
 
-        // Job 15: pass alarm count and the drain conveyor's delay and run time go to the board and
+        // Pass alarm count and the drain conveyor's delay and run time go to the board and
         // show again when the page is opened again.
         [Fact]
         public void OptionsAreSentAndShownAgain()
@@ -205,7 +205,7 @@ namespace Tests
             }
         }
 
-        // Job 16: port 1 is saved in the configuration and reopened (Print then writes to COM3);
+        // Port 1 is saved in the configuration and reopened (Print then writes to COM3);
         // port 3 goes to the board as baud index and mode index.
         [Fact]
         public void CommunicationPortsAreSavedReopenedAndSent()
