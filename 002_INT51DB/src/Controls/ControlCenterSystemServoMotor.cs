@@ -149,10 +149,10 @@ namespace INT51DB.Controls
 			src = BitConverter.GetBytes(value);
 			Array.Reverse(src);
 			this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-			if (this.ParentForm.ParentForm.smartModbus.DirectParameter(6, parameterAddress, 1, src, ref dest) == 0)
+			if (this.ParentForm.ParentForm.smartModbus.DirectParameter(6, parameterAddress, 1, src, ref dest) == CalnoRix.SmartModbus.EXCEPTIONCODE.NoException)
 			{
-				// This message appears only when DirectParameter returns 0. Any other return
-				// shows a failure message.
+				// This message appears only when DirectParameter returns NoException. Any other
+				// return shows a failure message.
 				MessageBox.Show("쓰기완료");
 			}
 			else
@@ -171,7 +171,7 @@ namespace INT51DB.Controls
 			float num;
 			byte[] dest = new byte[4];
 			this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-			if (this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref dest) != 0)
+			if (this.ParentForm.ParentForm.smartModbus.ReadHoldingRegister(parameterAddress, 1, ref dest) != CalnoRix.SmartModbus.EXCEPTIONCODE.NoException)
 			{
 				return "";
 			}
@@ -184,7 +184,7 @@ namespace INT51DB.Controls
 		{
 			byte[] dest = new byte[4];
 			this.ParentForm.ParentForm.smartModbus.SlaveAddress = slaveAddress;
-			if (this.ParentForm.ParentForm.smartModbus.DirectParameter(functionCode, startAddress, 1, writeData, ref dest) == 0)
+			if (this.ParentForm.ParentForm.smartModbus.DirectParameter(functionCode, startAddress, 1, writeData, ref dest) == CalnoRix.SmartModbus.EXCEPTIONCODE.NoException)
 			{
 				MessageBox.Show("알람 읽기 완료!!");
 			}
