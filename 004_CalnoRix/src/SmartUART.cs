@@ -1349,11 +1349,11 @@ namespace CalnoRix
             {
               for(ILoop = 0 ; ILoop < this._RecvFrameSize ; ILoop++)
               {
-                byte Values2 = Convert.ToByte(serialPort.ReadByte());
+                byte bValue = Convert.ToByte(serialPort.ReadByte());
 
                 if(this._ETXCodes == null)
                 {
-                  if(Values2 == ChkEtx) // ETXCode 검출되면
+                  if(bValue == ChkEtx) // ETXCode 검출되면
                   {
                     int Temp;  // Ascii수치
                     // An ETX as the very first byte gives ILoop 0. It is bumped to 1, so the frame
@@ -1389,19 +1389,19 @@ namespace CalnoRix
                     break;
                   }
 
-                  readBytes[ILoop] = Values2;
+                  readBytes[ILoop] = bValue;
                 }
                 else
                 {
-                  bytesbuffer.Add(Values2);
+                  bytesbuffer.Add(bValue);
 
                   // The pair search starts again from index 0 after every new byte, so each byte
                   // costs time proportional to the buffer length. At most _RecvFrameSize + 1 bytes
                   // are gathered before this inner loop gives up; it ends with the frame it takes.
                   for(int i = 0 ; i < this._RecvFrameSize && bytesbuffer.Count > 0 ; i++)
                   {
-                    byte ValuesForByte = Convert.ToByte(serialPort.ReadByte());
-                    bytesbuffer.Add(ValuesForByte);
+                    byte bPairValue = Convert.ToByte(serialPort.ReadByte());
+                    bytesbuffer.Add(bPairValue);
 
                     for(int j = 0 ; j < bytesbuffer.Count-1 ; j++)
                     {
@@ -1465,8 +1465,8 @@ namespace CalnoRix
         default:
           // In this mode bytes are dropped until an STX code arrives. Bytes after it are collected
           // in readBytes until an ETX code arrives, or until _RecvFrameSize bytes have been read.
-          byte Values=this._STXCode;
-          byte Values1=this._ETXCode;
+          byte StxCode=this._STXCode;
+          byte EtxCode=this._ETXCode;
 
           try
           {
@@ -1474,7 +1474,7 @@ namespace CalnoRix
             {
               byte cValue = Convert.ToByte(serialPort.ReadByte());
 
-              if(cValue == Values) // STXCode 검출되면 프레임 시작
+              if(cValue == StxCode) // STXCode 검출되면 프레임 시작
               {
                 // If _RecvFrameSize bytes arrive with no ETX, the for loop ends and the frame is
                 // dropped. The outer do-while then goes back to looking for a new STX.
@@ -1482,7 +1482,7 @@ namespace CalnoRix
                 {
                   cValue = Convert.ToByte(serialPort.ReadByte());
 
-                  if(cValue == Values1)
+                  if(cValue == EtxCode)
                   {
                     int nLen;
 
@@ -1526,7 +1526,7 @@ namespace CalnoRix
 
                   // A repeated STX restarts the frame. ILoop is set to -1, so the loop's ++ brings
                   // it back to 0 and the next byte overwrites readBytes[0].
-                  if(cValue == Values) // STXCode가 다시 오면 프레임을 처음부터
+                  if(cValue == StxCode) // STXCode가 다시 오면 프레임을 처음부터
                   {
                     ILoop = -1;
                   }
