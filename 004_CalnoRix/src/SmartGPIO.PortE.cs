@@ -45,7 +45,7 @@ namespace CalnoRix
                     // Convert.ToInt32 on the enum passes its underlying numeric value to the
                     // driver as the configuration for bit 0. This runs whether or not the mask
                     // above was rebuilt.
-                    SetPortEBitCfg((int)0, Convert.ToInt32(portDir0));
+                    SetPortEBitCfg(0, Convert.ToInt32(portDir0));
                 }
                 catch (Exception ex)
                 {
@@ -85,7 +85,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
-                    SetPortEBitCfg((int)1, Convert.ToInt32(portDir1)); 
+                    SetPortEBitCfg(1, Convert.ToInt32(portDir1)); 
                 }
                 catch (Exception ex)
                 {
@@ -123,7 +123,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
-                    SetPortEBitCfg((int)2, Convert.ToInt32(portDir2)); 
+                    SetPortEBitCfg(2, Convert.ToInt32(portDir2)); 
                 }
                 catch (Exception ex)
                 {
@@ -160,7 +160,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
-                    SetPortEBitCfg((int)3, Convert.ToInt32(portDir3));
+                    SetPortEBitCfg(3, Convert.ToInt32(portDir3));
                 }
                 catch (Exception ex)
                 {
@@ -197,7 +197,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
                 
-                    SetPortEBitCfg((int)4, Convert.ToInt32(portDir4));
+                    SetPortEBitCfg(4, Convert.ToInt32(portDir4));
                 }
                 catch (Exception ex)
                 {
@@ -234,7 +234,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
-                    SetPortEBitCfg((int)5, Convert.ToInt32(portDir5));   
+                    SetPortEBitCfg(5, Convert.ToInt32(portDir5));   
                 }
                 catch (Exception ex)
                 {
@@ -271,7 +271,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7; 
                     }
 
-                    SetPortEBitCfg((int)6, Convert.ToInt32(portDir6)); 
+                    SetPortEBitCfg(6, Convert.ToInt32(portDir6)); 
                 }
                 catch (Exception ex)
                 {
@@ -309,7 +309,7 @@ namespace CalnoRix
                                      ((portDir7 == SmartGPIO.PORTDIRS.INPUT) ? 0 : 1) << 7;
                     }
                 
-                    SetPortEBitCfg((int)7, Convert.ToInt32(portDir7));
+                    SetPortEBitCfg(7, Convert.ToInt32(portDir7));
                 }
                 catch (Exception ex)
                 {
@@ -366,7 +366,7 @@ namespace CalnoRix
                 {
                     // Convert.ToBoolean treats any nonzero value returned by the driver as true,
                     // not just 1.
-                    b = Convert.ToBoolean(GetPortEBit((int)0));
+                    b = Convert.ToBoolean(GetPortEBit(0));
                 }
                 catch (Exception ex)
                 {
@@ -379,7 +379,7 @@ namespace CalnoRix
                 try
                 {
                     // The bool is sent as 1 for true and 0 for false.
-                    SetPortEBit((int)0, Convert.ToInt32(value));
+                    SetPortEBit(0, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -398,7 +398,7 @@ namespace CalnoRix
                 bool b = false;
                 try
                 {
-                    b = Convert.ToBoolean(GetPortEBit((int)1));
+                    b = Convert.ToBoolean(GetPortEBit(1));
                 }
                 catch (Exception ex)
                 {
@@ -410,7 +410,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)1, Convert.ToInt32(value));
+                    SetPortEBit(1, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -441,7 +441,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)2, Convert.ToInt32(value));
+                    SetPortEBit(2, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -472,7 +472,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)3, Convert.ToInt32(value));
+                    SetPortEBit(3, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -503,7 +503,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)4, Convert.ToInt32(value));
+                    SetPortEBit(4, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -534,7 +534,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)5, Convert.ToInt32(value));
+                    SetPortEBit(5, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -565,7 +565,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)6, Convert.ToInt32(value));
+                    SetPortEBit(6, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
@@ -596,7 +596,7 @@ namespace CalnoRix
             {
                 try
                 {
-                    SetPortEBit((int)7, Convert.ToInt32(value));
+                    SetPortEBit(7, Convert.ToInt32(value));
                 }
                 catch (Exception ex)
                 {
