@@ -60,8 +60,32 @@ namespace Tests
             Assert.Equal(new[] { 1, 3, 4 }, seen);
         }
 
+        [Fact]
+        public void StopOnTheOwnersThreadReturnsWhileAChangeWaitsToBeRaised()
+        {
+            var owner = new Control();
+            owner.CreateControl();
+            var gpio = new SmartGPIO(owner);
+            gpio.PORTCDIRS = 0xFF;
+            gpio.PORTCDATAS = 0;
+            gpio.PortCWatchStart();
+            gpio.PORTCDATAS = 2;
+
+            // A button's handler stops the watch on the owner's thread, whose loop does not run
+            // meanwhile; an interrupt ends a stop that waits on the change it holds back.
+            var ownerThread = Thread.CurrentThread;
+            var clock = Stopwatch.StartNew();
+            using (new System.Threading.Timer(state => ownerThread.Interrupt(), null, 20000, Timeout.Infinite))
+                gpio.PortCWatchStop();
+            bool stopped = clock.ElapsedMilliseconds < 20000;
+            if (!stopped)
+                PumpWhile(gpio.PortCWatchStop);
+
+            Assert.True(stopped);
+        }
+
         // The watcher raises its events through the owner's message loop, run here; a stop waits
-        // for the watcher, so it runs aside while the loop goes on.
+        // for the watcher and runs aside while the loop goes on.
         private static void Pump(Func<bool> done, int milliseconds = 5000)
         {
             var clock = Stopwatch.StartNew();

@@ -65,8 +65,8 @@ namespace CalnoRix {
 				portAWatching = true;
 				try {
 					// Join has no timeout, so this call blocks until the poll thread leaves its
-					// loop. If the thread is stuck in a UI Invoke and this runs on the UI thread,
-					// neither side can continue.
+					// loop. The poll thread posts its changes with BeginInvoke and never waits on
+					// the UI thread, so a stop that runs there returns.
 					portAWatchThread.Join();
 					// The poll thread sets this event when it leaves its loop, so the flag is
 					// cleared for the next start.
@@ -198,11 +198,11 @@ namespace CalnoRix {
 				// requested.
 				do {
 					portnow = GetPortAData();
-					// Control.Invoke blocks until the UI-thread handler returns, so a slow handler
-					// slows the polling and later changes are not queued.
+					// Control.BeginInvoke queues the change for the UI thread and returns at once,
+					// so a stop on that thread is not left waiting for the handler.
 					if( portAData != portnow ) {
 						// handle it
-						portAControl.Invoke(
+						portAControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -211,7 +211,7 @@ namespace CalnoRix {
 						// sleep whole slice
 						Thread.Sleep(0);
 					}
-					// Stored after the handler returns, so portAData always holds the last
+					// Stored once the change is queued, so portAData always holds the last
 					// reported value.
 					portAData = portnow;
 				} while( !portAWatching );
@@ -238,7 +238,7 @@ namespace CalnoRix {
 					portnow = GetPortBData();
 					if( portBData != portnow ) {
 						// handle it
-						portBControl.Invoke(
+						portBControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -268,7 +268,7 @@ namespace CalnoRix {
 					portnow = GetPortCData();
 					if( portCData != portnow ) {
 						// handle it
-						portCControl.Invoke(
+						portCControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -298,7 +298,7 @@ namespace CalnoRix {
 					portnow = GetPortDData();
 					if( portDData != portnow ) {
 						// handle it
-						portDControl.Invoke(
+						portDControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -330,7 +330,7 @@ namespace CalnoRix {
 					portnow = GetPortEData();
 					if( portEData != portnow ) {
 						// handle it
-						portEControl.Invoke(
+						portEControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -360,7 +360,7 @@ namespace CalnoRix {
 					portnow = GetPortFData();
 					if( portFData != portnow ) {
 						// handle it
-						portFControl.Invoke(
+						portFControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -390,7 +390,7 @@ namespace CalnoRix {
 					portnow = GetPortGData();
 					if( portGData != portnow ) {
 						// handle it
-						portGControl.Invoke(
+						portGControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow
@@ -420,7 +420,7 @@ namespace CalnoRix {
 					portnow = GetPortHData();
 					if( portHData != portnow ) {
 						// handle it
-						portHControl.Invoke(
+						portHControl.BeginInvoke(
 							handler,
 							new object[]{
 								(int)portnow

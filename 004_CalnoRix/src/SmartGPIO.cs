@@ -330,7 +330,7 @@ namespace CalnoRix
         private static bool portHWatching;
         /// <summary>
         /// One Control per port, held so that events can be marshalled back to a UI thread; a
-        /// Control's Invoke must be called on a control whose handle exists.
+        /// Control's BeginInvoke must be called on a control whose handle exists.
         /// </summary>
         private Control portAControl;
         private Control portBControl;
