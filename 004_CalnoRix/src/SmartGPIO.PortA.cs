@@ -298,8 +298,7 @@ public int PORTADATAS
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get
 {
-// Stays 0 when the read throws, so a failed read is indistinguishable from a port whose pins all
-// read low.
+// A failed read is passed on, so it is not taken for a port whose pins all read low.
 int result = 0;
 try
 {
@@ -308,6 +307,7 @@ result = GetPortAData();
 catch (Exception ex)
 {
 ex.ToString();
+throw;
 }
 return result;
 }

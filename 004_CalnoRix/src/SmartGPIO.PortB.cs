@@ -192,8 +192,8 @@ namespace CalnoRix
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                // If GetPortBData throws, the exception is swallowed and 0 is returned. A failed
-                // read therefore cannot be told apart from a port whose bits are all low.
+                // If GetPortBData throws, the exception is passed on, so a failed read is not
+                // taken for a port whose bits are all low.
                 int num = 0;
                 try
                 {
@@ -202,6 +202,7 @@ namespace CalnoRix
                 catch (Exception ex)
                 {
                     ex.ToString();
+                    throw;
                 }
                 return num;
             }

@@ -326,8 +326,8 @@ namespace CalnoRix
         {
             get 
             {
-                // If GetPortEData throws, the getter returns this 0. A read failure therefore
-                // looks the same as all pins reading low.
+                // If GetPortEData throws, the exception is passed on, so a read failure does not
+                // look the same as all pins reading low.
                 int i = 0;
                 try
                 {
@@ -336,6 +336,7 @@ namespace CalnoRix
                 catch (Exception ex)
                 {
                     ex.ToString();
+                    throw;
                 }
                 return i; 
             }

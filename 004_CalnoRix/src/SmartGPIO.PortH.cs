@@ -240,7 +240,7 @@ namespace CalnoRix
 		{
 			get
 			{
-				// On failure the getter returns 0, which cannot be told apart from a port whose
+				// On failure the exception is passed on, so it is not taken for a port whose
 				// bits all read low.
 				int ret=0;
 				try
@@ -250,6 +250,7 @@ namespace CalnoRix
 				catch( Exception ex )
 				{
 					ex.ToString();
+					throw;
 				}
 				return ret;
 			}

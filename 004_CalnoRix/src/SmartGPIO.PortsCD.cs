@@ -41,7 +41,7 @@ namespace CalnoRix {
         /// <summary>
         /// Portc data variable from 0 to 255
         /// </summary>
-        public int PORTCDATAS { [MethodImpl(MethodImplOptions.NoInlining)] get { int result = 0; try { result = GetPortCData(); } catch (Exception exc) { exc.ToString(); } return result; } [MethodImpl(MethodImplOptions.NoInlining)] set { try { SetPortCData(value); } catch (Exception exc) { exc.ToString(); } } }
+        public int PORTCDATAS { [MethodImpl(MethodImplOptions.NoInlining)] get { int result = 0; try { result = GetPortCData(); } catch (Exception exc) { exc.ToString(); throw; } return result; } [MethodImpl(MethodImplOptions.NoInlining)] set { try { SetPortCData(value); } catch (Exception exc) { exc.ToString(); } } }
         /// <summary>
         /// Portc data in bit
         /// </summary>
@@ -245,7 +245,7 @@ namespace CalnoRix {
         /// <summary>
         /// Portd data variable from 0 to 255
         /// </summary>
-        public int PORTDDATAS { [MethodImpl(MethodImplOptions.NoInlining)] get { int result = 0; try { result = GetPortDData(); } catch (Exception exc) { exc.ToString(); } return result; } [MethodImpl(MethodImplOptions.NoInlining)] set { try { SetPortDData(value); } catch (Exception exc) { exc.ToString(); } } }
+        public int PORTDDATAS { [MethodImpl(MethodImplOptions.NoInlining)] get { int result = 0; try { result = GetPortDData(); } catch (Exception exc) { exc.ToString(); throw; } return result; } [MethodImpl(MethodImplOptions.NoInlining)] set { try { SetPortDData(value); } catch (Exception exc) { exc.ToString(); } } }
         /// <summary>
         /// Portd data in bit
         /// </summary>

@@ -79,9 +79,9 @@ namespace CalnoRix
 		public int PORTFDATAS {
 
 			get {
-				// Falls back to 0 when the read throws, which looks the same as all pins low.
+				// A read that throws is passed on rather than taken for all pins low.
 				int num = 0;
-				try { num = GetPortFData(); } catch (Exception ex) { ex.ToString(); }
+				try { num = GetPortFData(); } catch (Exception ex) { ex.ToString(); throw; }
 				return num;
 			}// GET
 
@@ -372,13 +372,13 @@ namespace CalnoRix
 		}
 
 		/// <summary>
-		/// Reads or writes all G levels at once; a failed read returns 0.
+		/// Reads or writes all G levels at once; a failed read throws.
 		/// </summary>
 		public int PORTGDATAS {
 
 			get {
 				int num = 0;
-				try { num = GetPortGData(); } catch (Exception ex) { ex.ToString(); }
+				try { num = GetPortGData(); } catch (Exception ex) { ex.ToString(); throw; }
 				return num;
 			}// GET
 
